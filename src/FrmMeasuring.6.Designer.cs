@@ -1,28 +1,9 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using BaseData.Command;
-using BaseData.DataReciver;
-using BaseData.DataType;
-using BaseData.Port;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Language;
-using ZalteVio.AppForm;
-using ZalteVio.AppForm.KDialog;
-using ZalteVio.AppInterface;
-using ZalteVio.DataSave;
-using ZalteVio.DataTransport;
-using ZalteVio.TestProcess;
-using ZalteVio.TestProcess.Processing;
-using WTCOMM;
-using AlarmForm = ZalteVio.AlarmForm;
-using Commonfunction = BaseData.Command.Commonfunction;
-using Message = ZalteVio.Message;
-using Post = ZalteVio.Post;
-using Resources = ZalteVio.Properties.Resources;
-using SqlOperator = ZalteVio.SqlOperator;
 using Timer = System.Timers.Timer;
-using Label = BaseData.Label;
 
 namespace ZalteVio
 {

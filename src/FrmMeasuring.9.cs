@@ -5,7 +5,6 @@ using System.IO.Ports;
 using ZedGraph;
 
 using System.Media;
-using Torterix701;
 using BaseData;
 
 namespace ZalteVio

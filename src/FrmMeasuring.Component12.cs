@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.IO.Ports;
 using ZedGraph;
-using BaseTorterix701;
 
 namespace ZalteVio
 {

@@ -459,7 +459,7 @@ namespace ZalteVio
         private System.IO.FileSystemWatcher fileSystemWatcher1;
         private FpSpread fp_DongJie1;
         private SheetView fp_DongJie1_Sheet1;
-        private Label label1;
+        private System.Windows.Forms.Label label1;
         /// <summary>
         /// There are 366 slots, one per day of a leap year, with a matching time string for each.
         /// DongjieMonth holds 12 months plus the yearly row.

@@ -357,12 +357,11 @@ namespace ZalteVio
                                 // Leaves a 50 ms gap between consecutive frames to the device. The
                                 // same pause is used before every chained request in this method.
                                 Thread.Sleep(50);
-                                // The second block starts right after the first: 0x850 + 240 / 2 =
-                                // 0x850 + 120 = 0x8C8.
+                                // The second block goes back where it was read from: 0x8B4.
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
                         GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
                           GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout,
-                          GlobalClass.strAddress, "16", (0X850 + outPut6_0.Length / 2).ToString("X4"), ref outPut6_1, ref strMsg))
+                          GlobalClass.strAddress, "16", 0X8B4.ToString("X4"), ref outPut6_1, ref strMsg))
                                 {
                                     Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
@@ -536,6 +535,232 @@ namespace ZalteVio
                 // is null), text that does not parse, or a decimal outside the target type's
                 // range, which the explicit casts reject with an OverflowException. Anything
                 // already written earlier in the same case stays written on the device.
+                MessageBox.Show(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Reads one block of registers from the meter into d, d.Length / 2 registers from
+        /// register.
+        /// </summary>
+        private bool ReadBlock(int register, ref byte[] d)
+        {
+            return GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
+                GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
+                  GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout,
+                  GlobalClass.strAddress, "03", register.ToString("X4"), ref d, ref strMsg);
+        }
+
+        /// <summary>
+        /// Handles the Read button, the inverse of btn_Write_Click: it reads the registers that
+        /// the Write button writes for the selected tab and fills the same cells, with the
+        /// scales undone and combo cells given their index.
+        /// </summary>
+        private void btn_Read_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                bool blRead = false;
+                switch (tc_Setup.SelectedTab.Name)
+                {
+                    case "tp_Basic":
+                        {
+                            byte[] d = new byte[6];
+                            if (blRead = ReadBlock(0X802, ref d))
+                                for (int i = 0; i < 3; i++)
+                                    fp_basic.Sheets[0].Cells[i, 0].Value = (ushort)BaseData.BaseData.ByteToInt16(d, i * 2);
+                        }
+                        break;
+                    case "tp_Singal":
+                        {
+                            byte[] d = new byte[16];
+                            if (blRead = ReadBlock(0X806, ref d))
+                            {
+                                fp_SingalInput.Sheets[0].Cells[0, 0].Value = d[0];
+                                fp_SingalInput.Sheets[0].Cells[1, 0].Value = d[1];
+                                fp_SingalInput.Sheets[0].Cells[2, 0].Value = BaseData.BaseData.ByteToInt16(d, 4);
+                                fp_SingalInput.Sheets[0].Cells[3, 0].Value = BaseData.BaseData.ByteToInt16(d, 6);
+                                fp_SingalInput.Sheets[0].Cells[4, 0].Value = BaseData.BaseData.ByteToInt32(d, 8);
+                                fp_SingalInput.Sheets[0].Cells[5, 0].Value = BaseData.BaseData.ByteToInt32(d, 12);
+                            }
+                        }
+                        break;
+                    case "tp_Demand":
+                        {
+                            byte[] d = new byte[8];
+                            if (blRead = ReadBlock(0X80E, ref d))
+                                for (int i = 0; i < 4; i++)
+                                    fp_Damend.Sheets[0].Cells[0, i].Value = (ushort)BaseData.BaseData.ByteToInt16(d, i * 2);
+                        }
+                        break;
+                    case "tp_DO":
+                        {
+                            byte[] d = new byte[96];
+                            if (blRead = ReadBlock(0X816, ref d))
+                            {
+                                int iCount;
+                                decimal decVoltagex10_100;
+                                for (int i = 0; i < 6; i++)
+                                {
+                                    iCount = BaseData.BaseData.ByteToInt16(d, i * 8 * 2 + 4);
+                                    fp_DO.Sheets[0].Cells[i, 0].Value = (int)BaseData.BaseData.ByteToInt16(d, i * 8 * 2);
+                                    fp_DO.Sheets[0].Cells[i, 1].Value = BaseData.BaseData.ByteToInt16(d, i * 8 * 2 + 2) / 100m;
+                                    fp_DO.Sheets[0].Cells[i, 2].Value = iCount;
+                                    fp_DO.Sheets[0].Cells[i, 3].Value = BaseData.BaseData.ByteToInt16(d, i * 8 * 2 + 6) / 100m;
+                                    // The same scale from column 2 as the Write button uses.
+                                    if (iCount >= 2 * 8 && iCount <= 2 * 10 - 1) decVoltagex10_100 = 100;
+                                    else if (iCount >= 3 * 8 && iCount <= 4 * 8 - 1) decVoltagex10_100 = 10;
+                                    else decVoltagex10_100 = 1;
+                                    fp_DO.Sheets[0].Cells[i, 4].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d, i * 8 * 2 + 8) / decVoltagex10_100;
+                                    fp_DO.Sheets[0].Cells[i, 5].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d, i * 8 * 2 + 12) / decVoltagex10_100;
+                                }
+                            }
+                        }
+                        break;
+                    case "tp_alarm":
+                        {
+                            byte[] d6 = new byte[426];
+                            byte[] outPut = new byte[16];
+                            byte[] outPut6_0 = new byte[240];
+                            byte[] outPut6_1 = new byte[d6.Length - 240];
+                            byte[] outPut6_2 = new byte[80];
+                            if (blRead = ReadBlock(0X850, ref outPut6_0) && ReadBlock(0X8B4, ref outPut6_1)
+                                && ReadBlock(0X966, ref outPut6_2) && ReadBlock(0X848, ref outPut))
+                            {
+                                outPut6_0.CopyTo(d6, 0);
+                                outPut6_1.CopyTo(d6, outPut6_0.Length);
+                                for (int i = 0; i < 2; i++)
+                                {
+                                    fp_alarm.Sheets[0].Cells[i, 0].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(outPut, i * 8);
+                                    fp_alarm.Sheets[0].Cells[i, 1].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(outPut, i * 8 + 4);
+                                    fp_alarm.Sheets[0].Cells[i, 2].Value = BaseData.BaseData.ByteToInt16(outPut6_2, i * 2) == 1;
+                                }
+                                for (int j = 0; j < 2; j++)
+                                {
+                                    // Rows 2 and 3, then the groups of three rows from row 4,
+                                    // each float where the Write button puts it.
+                                    fp_alarm.Sheets[0].Cells[2, j].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4);
+                                    fp_alarm.Sheets[0].Cells[2, j + 3].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4 + 8);
+                                    fp_alarm.Sheets[0].Cells[3, j].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4 + 16);
+                                    fp_alarm.Sheets[0].Cells[3, j + 3].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4 + 24);
+                                    for (int k = 0; k < 3; k++)
+                                    {
+                                        for (int g = 0; g < 4; g++)
+                                        {
+                                            fp_alarm.Sheets[0].Cells[k + 4 + g * 3, j].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4 + 32 + g * 48 + k * 8);
+                                            fp_alarm.Sheets[0].Cells[k + 4 + g * 3, j + 3].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(d6, j * 4 + 56 + g * 48 + k * 8);
+                                        }
+                                        fp_alarm.Sheets[0].Cells[k + 22, j].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 256 + k * 4) / 10m;
+                                        fp_alarm.Sheets[0].Cells[k + 22, j + 3].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 268 + k * 4) / 10m;
+                                    }
+                                    for (int i = 0; i < 4; i++)
+                                    {
+                                        fp_alarm.Sheets[0].Cells[i + 16, j].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 224 + i * 4) / 10m;
+                                        fp_alarm.Sheets[0].Cells[i + 16, j + 3].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 240 + i * 4) / 10m;
+                                    }
+                                    fp_alarm.Sheets[0].Cells[25, j].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 280) / 100m;
+                                    fp_alarm.Sheets[0].Cells[25, j + 3].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 284) / 100m;
+                                    for (int i = 0; i < 2; i++)
+                                    {
+                                        fp_alarm.Sheets[0].Cells[i + 20, j].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 402 + i * 4) / 10m;
+                                        fp_alarm.Sheets[0].Cells[i + 20, j + 3].Value = BaseData.BaseData.ByteToInt16(d6, j * 2 + 410 + i * 4) / 10m;
+                                    }
+                                }
+                                for (int i = 0; i < 3; i++)
+                                {
+                                    // The enable flags of the row groups, column 2 and column 5.
+                                    for (int g = 0; g < 4; g++)
+                                    {
+                                        fp_alarm.Sheets[0].Cells[i + 4 + g * 3, 2].Value = BaseData.BaseData.ByteToInt16(d6, 296 + g * 12 + i * 2) == 1;
+                                        fp_alarm.Sheets[0].Cells[i + 4 + g * 3, 5].Value = BaseData.BaseData.ByteToInt16(d6, 302 + g * 12 + i * 2) == 1;
+                                    }
+                                    fp_alarm.Sheets[0].Cells[i + 16, 2].Value = BaseData.BaseData.ByteToInt16(d6, 344 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[i + 16, 5].Value = BaseData.BaseData.ByteToInt16(d6, 352 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[i + 22, 2].Value = BaseData.BaseData.ByteToInt16(d6, 360 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[i + 22, 5].Value = BaseData.BaseData.ByteToInt16(d6, 366 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[34, i].Value = BaseData.BaseData.ByteToInt16(d6, 386 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[35, i].Value = (int)BaseData.BaseData.ByteToInt16(d6, 392 + i * 2);
+                                    fp_alarm.Sheets[0].Cells[38, i].Value = BaseData.BaseData.ByteToInt16(outPut6_2, (i + 3) * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[39, i].Value = (int)BaseData.BaseData.ByteToInt16(outPut6_2, (i + 6) * 2);
+                                }
+                                fp_alarm.Sheets[0].Cells[19, 2].Value = BaseData.BaseData.ByteToInt16(d6, 350) == 1;
+                                fp_alarm.Sheets[0].Cells[19, 5].Value = BaseData.BaseData.ByteToInt16(d6, 358) == 1;
+                                fp_alarm.Sheets[0].Cells[25, 2].Value = BaseData.BaseData.ByteToInt16(d6, 372) == 1;
+                                fp_alarm.Sheets[0].Cells[25, 5].Value = BaseData.BaseData.ByteToInt16(d6, 374) == 1;
+                                fp_alarm.Sheets[0].Cells[26, 0].Value = BaseData.BaseData.ByteToInt16(d6, 376) == 1;
+                                fp_alarm.Sheets[0].Cells[2, 2].Value = BaseData.BaseData.ByteToInt16(d6, 378) == 1;
+                                fp_alarm.Sheets[0].Cells[2, 5].Value = BaseData.BaseData.ByteToInt16(d6, 380) == 1;
+                                fp_alarm.Sheets[0].Cells[3, 2].Value = BaseData.BaseData.ByteToInt16(d6, 382) == 1;
+                                fp_alarm.Sheets[0].Cells[3, 5].Value = BaseData.BaseData.ByteToInt16(d6, 384) == 1;
+                                fp_alarm.Sheets[0].Cells[36, 0].Value = BaseData.BaseData.ByteToInt16(d6, 398) == 1;
+                                fp_alarm.Sheets[0].Cells[40, 0].Value = (int)BaseData.BaseData.ByteToInt16(d6, 400);
+                                for (int i = 0; i < 2; i++)
+                                {
+                                    fp_alarm.Sheets[0].Cells[i + 20, 2].Value = BaseData.BaseData.ByteToInt16(d6, 418 + i * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[i + 20, 5].Value = BaseData.BaseData.ByteToInt16(d6, 422 + i * 2) == 1;
+                                }
+                                fp_alarm.Sheets[0].Cells[35, 5].Value = BaseData.BaseData.ByteToInt16(outPut6_2, 4) == 1;
+                                for (int i = 0; i < 6; i++)
+                                {
+                                    fp_alarm.Sheets[0].Cells[27 + i, 2].Value = BaseData.BaseData.ByteToInt16(outPut6_2, (i + 0x970 - 0x966) * 2) == 1;
+                                    fp_alarm.Sheets[0].Cells[27 + i, 0].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(outPut6_2, 32 + i * 8);
+                                    fp_alarm.Sheets[0].Cells[27 + i, 1].Value = (decimal)BaseData.BaseData.ByteToFloatInverse(outPut6_2, 32 + i * 8 + 4);
+                                }
+                            }
+                        }
+                        break;
+                    case "tp_Rate":
+                        {
+                            byte[] d1 = new byte[2];
+                            if (blRead = ReadBlock(0X965, ref d1))
+                            {
+                                fp_Day.Sheets[0].Cells[0, 0].Value = d1[0];
+                                fp_Day.Sheets[0].Cells[1, 0].Value = d1[1];
+                                switch (tabControl2.SelectedTab.Name)
+                                {
+                                    case "tp_DayRate":
+                                        {
+                                            byte[] d2 = new byte[6 * 12];
+                                            if (blRead = ReadBlock(0X93B, ref d2))
+                                                for (int j = 0; j < 2; j++)
+                                                    for (int i = 0; i < 12; i++)
+                                                    {
+                                                        fp_DayRate.Sheets[0].Cells[i, j * 2 + 0].Value = DateTime.Today.AddHours(d2[j * 12 * 2 + i * 2]).AddMinutes(d2[j * 12 * 2 + i * 2 + 1]);
+                                                        fp_DayRate.Sheets[0].Cells[i, j * 2 + 1].Value = (int)d2[j * 6 * 2 + i + 24 * 2];
+                                                    }
+                                            break;
+                                        }
+                                    case "tp_MonthRate":
+                                        {
+                                            byte[] d2 = new byte[12];
+                                            if (blRead = ReadBlock(0X95F, ref d2))
+                                                for (int i = 0; i < 12; i++) fp_MonthRate.Sheets[0].Cells[i, 0].Value = (int)d2[i];
+                                            break;
+                                        }
+                                }
+                            }
+                        }
+                        break;
+                    case "tp_Other":
+                        {
+                            // Rows 0..3 go to the meter in calibration frames, not registers, so
+                            // only rows 4..8 are read back.
+                            byte[] d1 = new byte[2];
+                            byte[] d2 = new byte[8];
+                            if (blRead = ReadBlock(0X805, ref d1) && ReadBlock(0X812, ref d2))
+                            {
+                                fp_Other.Sheets[0].Cells[4, 0].Value = (int)BaseData.BaseData.ByteToInt16(d1, 0);
+                                for (int i = 0; i < 4; i++) fp_Other.Sheets[0].Cells[5 + i, 0].Value = (ushort)BaseData.BaseData.ByteToInt16(d2, i * 2) / 100m;
+                            }
+                        }
+                        break;
+                    default:
+                        return;
+                }
+                MessageBox.Show(GlobalClass.ini.ReadValue("Setup", blRead ? "UploadSucceed" : "UploadFailed"));
+            }
+            catch (Exception ex)
+            {
                 MessageBox.Show(ex.ToString());
             }
         }

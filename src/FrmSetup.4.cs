@@ -1,6 +1,4 @@
 using BaseData;
-using BaseData.Modbus;
-using BaseData.TORTERIXBase;
 using FarPoint.Win.Spread.CellType;
 using Language;
 using System;

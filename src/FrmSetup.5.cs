@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using Protocols; 
 using System.Collections.Generic;  
 namespace ZalteVio
 {

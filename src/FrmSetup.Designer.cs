@@ -79,7 +79,7 @@ namespace ZalteVio
                 this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(5, 0).Value = GlobalClass.ini.ReadValue("Setup", "CurrentPrimaryValue");
                 //需量
                 comboBoxCellType20.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType20.EditorValue = EditorValue.String;
+                comboBoxCellType20.EditorValue = EditorValue.Index;
                 comboBoxCellType20.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "SlipDistrict"), GlobalClass.ini.ReadValue("Setup", "FixedDistrict") };
                 this.fp_Damend_Sheet1.Cells.Get(0, 1).CellType = this.comboBoxCellType20;
 
@@ -90,7 +90,7 @@ namespace ZalteVio
                 this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 4).Value = GlobalClass.ini.ReadValue("Setup", "DemandCalculationPeriod");//需量计算周期
                 //DO工作模式
                 comboBoxCellType7.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType7.EditorValue = EditorValue.String;
+                comboBoxCellType7.EditorValue = EditorValue.Index;
                 comboBoxCellType7.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "OFF"), GlobalClass.ini.ReadValue("Setup", "Alarm"), GlobalClass.ini.ReadValue("Setup", "Remote") };
                 this.fp_DO_Sheet1.Cells.Get(0, 0).CellType = this.comboBoxCellType7;
                 this.fp_DO_Sheet1.Cells.Get(1, 0).CellType = this.comboBoxCellType7;
@@ -126,7 +126,7 @@ namespace ZalteVio
 
                 //反相序报警输出状态
                 comboBoxCellType70.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType70.EditorValue = EditorValue.String;
+                comboBoxCellType70.EditorValue = EditorValue.Index;
                 comboBoxCellType70.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "ZT0BJ"), GlobalClass.ini.ReadValue("Setup", "ZT1BJ") };
                 this.fp_alarm_Sheet1.Cells.Get(39, 0).CellType = this.comboBoxCellType70;
                 this.fp_alarm_Sheet1.Cells.Get(39, 1).CellType = this.comboBoxCellType70;
@@ -134,13 +134,13 @@ namespace ZalteVio
 
                 //恢复正序报警输出状态
                 comboBoxCellType10.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType10.EditorValue = EditorValue.String;
+                comboBoxCellType10.EditorValue = EditorValue.Index;
                 comboBoxCellType10.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "HZ0FZ"), GlobalClass.ini.ReadValue("Setup", "FZ0HZ") };
                 this.fp_alarm_Sheet1.Cells.Get(40, 0).CellType = this.comboBoxCellType10;
 
                 //负荷突出锁存报警状态
                 comboBoxCellType14.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType14.EditorValue = EditorValue.String;
+                comboBoxCellType14.EditorValue = EditorValue.Index;
                 comboBoxCellType14.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "FBJ"), GlobalClass.ini.ReadValue("Setup", "HBJ") };
                 this.fp_alarm_Sheet1.Cells[35, 0].CellType = this.comboBoxCellType14;
                 this.fp_alarm_Sheet1.Cells[35, 1].CellType = this.comboBoxCellType14;
@@ -173,14 +173,14 @@ namespace ZalteVio
                 this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 2).Value = GlobalClass.ini.ReadValue("Setup", "TimeInterval");//时间段
                 this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 3).Value = GlobalClass.ini.ReadValue("Setup", "Rate");//费率
                 comboBoxCellType25.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType25.EditorValue = EditorValue.String;
+                comboBoxCellType25.EditorValue = EditorValue.Index;
                 comboBoxCellType25.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "Tip"), GlobalClass.ini.ReadValue("Setup", "Peak"), GlobalClass.ini.ReadValue("Setup", "Flat"), GlobalClass.ini.ReadValue("Setup", "Valley") };
                 for (int i = 0; i < 2; i++)
                     for (int j = 0; j < 12; j++)
                         this.fp_DayRate_Sheet1.Cells.Get(j, i * 2 + 1).CellType = this.comboBoxCellType25;
                 //月费率
                 comboBoxCellType49.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType49.EditorValue = EditorValue.String;
+                comboBoxCellType49.EditorValue = EditorValue.Index;
                 comboBoxCellType49.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "TheFirstSetOfDailyRateTable"), GlobalClass.ini.ReadValue("Setup", "SecondSetOfDailyRateTable")};
                 for (int i = 0; i < 12; i++)
                     this.fp_MonthRate_Sheet1.Cells.Get(i, 0).CellType = this.comboBoxCellType49;
@@ -198,23 +198,23 @@ namespace ZalteVio
                 this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(11, 0).Value = GlobalClass.ini.ReadValue("Setup", "December");
                 //其他参数
                 comboBoxCellType1.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType1.EditorValue = EditorValue.String;
+                comboBoxCellType1.EditorValue = EditorValue.Index;
                 comboBoxCellType1.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "AuxiliaryPowerSupply"), GlobalClass.ini.ReadValue("Setup", "SelfPowered") };
                 this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = this.comboBoxCellType1;
                 comboBoxCellType2.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType2.EditorValue = EditorValue.String;
+                comboBoxCellType2.EditorValue = EditorValue.Index;
                 comboBoxCellType2.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "SingleModule"), GlobalClass.ini.ReadValue("Setup", "DualModule") };
                 this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = this.comboBoxCellType2;
                 comboBoxCellType3.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType3.EditorValue = EditorValue.String;
+                comboBoxCellType3.EditorValue = EditorValue.Index;
                 comboBoxCellType3.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "Below100.0A"), GlobalClass.ini.ReadValue("Setup", "100AAndAbove") };
                 this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = this.comboBoxCellType3;
                 comboBoxCellType4.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType4.EditorValue = EditorValue.String;
+                comboBoxCellType4.EditorValue = EditorValue.Index;
                 comboBoxCellType4.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "80mAOutput"), GlobalClass.ini.ReadValue("Setup", "0.333VOutput"), "10/2.5mA", GlobalClass.ini.ReadValue("Setup", "0.333vSCBK"), GlobalClass.ini.ReadValue("Setup", "100mASC") };
                 this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = this.comboBoxCellType4;
                 comboBoxCellType5.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType5.EditorValue = EditorValue.String;
+                comboBoxCellType5.EditorValue = EditorValue.Index;
                 comboBoxCellType5.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "PulseOutput"), GlobalClass.ini.ReadValue("Setup", "RelayOutputs") };
                 this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = this.comboBoxCellType5;
                 this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "MeterModel");

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BaseData;
-using BaseData.Model;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Language;
@@ -107,7 +106,6 @@ namespace ZalteVio
         string add = "";
         string txmk = "";
 
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         /// <summary>
