@@ -337,7 +337,7 @@ namespace ZalteVio
                                         fireCode3[i] = BaseData.BaseData.ByteToFloatInverse(val_Energy, i * 4);
                                     }
                                     for (int i = 0; i < 4; i++)
-                                        fpQuadrant.Sheets[0].Cells[i, 0].Value = fireCode3[5 + i].ToString("f3");
+                                        fpQuadrant.Sheets[0].Cells[i, 0].Value = BaseData.BaseData.ByteToFloatInverse(val_Quadrant, (5 + i) * 4).ToString("f3");
 
                                     for (int i = 0; i < 4; i++)
                                         fpPhaseEnergy.Sheets[0].Cells[i, 3].Value = fireCode3[i].ToString("f3");

@@ -44,7 +44,7 @@ namespace ZalteVio
                 myCurve_WaveLog_Uc = zedGraphControl_WaveLog.GraphPane.AddCurve("V3",
                     list_WaveLog_Uc, GlobalClass.color_Uc, SymbolType.None);
                 myCurve_WaveLog_Ia = zedGraphControl_WaveLog.GraphPane.AddCurve("I1",
-                    list_WaveLog_Ia, GlobalClass.color_Ic, SymbolType.None);
+                    list_WaveLog_Ia, GlobalClass.color_Ia, SymbolType.None);
                 myCurve_WaveLog_Ib = zedGraphControl_WaveLog.GraphPane.AddCurve("I2",
                     list_WaveLog_Ib, GlobalClass.color_Ib, SymbolType.None);
                 myCurve_WaveLog_Ic = zedGraphControl_WaveLog.GraphPane.AddCurve("I3",

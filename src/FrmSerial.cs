@@ -302,7 +302,7 @@ namespace ZalteVio
                 // A scan that ends while the caption still reads "Cease", whether found, exhausted
                 // or failed, gets its start caption back.
                 if (btn_Auto.Text == GlobalClass.ini.ReadValue("Serial", "AutomaticScanning"))
-                    btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "Cease");
+                    btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
                 else
                     btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
             }

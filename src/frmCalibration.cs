@@ -193,6 +193,7 @@ namespace ZalteVio
         {
             CheckForIllegalCrossThreadCalls = false;
             ControlBox = false;
+            Setmultilanguage();
         }
 
         /// <summary>
