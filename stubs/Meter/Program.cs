@@ -155,6 +155,14 @@ static class Program
         what = "FC" + function.ToString("X2");
         if (IsCustom(function))
         {
+            if (function == 0x0E && pdu.Length >= 9 && pdu[1] == 0xA3)
+            {
+                // The clock frame: year (two digits), month, day, hour, minute, second into the
+                // clock registers that the program reads from 0x0722.
+                lock (bankLock)
+                    for (int i = 0; i < 3; i++) registers[0x0722 + i] = (ushort)(pdu[3 + i * 2] << 8 | pdu[4 + i * 2]);
+                what += $" clock set to 20{pdu[3]:D2}-{pdu[4]:D2}-{pdu[5]:D2} {pdu[6]:D2}:{pdu[7]:D2}:{pdu[8]:D2},";
+            }
             what += " custom frame acknowledged";
             return pdu;
         }

@@ -23,17 +23,19 @@ namespace ZalteVio.Tests
         readonly Process line, meter;
         readonly List<string> output = new List<string>();
 
-        public Meter(string options = "")
+        /// <summary>The line alone with standIn false: the test then plays the meter's end itself.</summary>
+        public Meter(string options = "", bool standIn = true)
         {
             File.Delete("/tmp/meter-line");
             line = Start("socat", "pty,link=/dev/ttyUSB0,raw,echo=0 pty,link=/tmp/meter-line,raw,echo=0");
             for (int i = 0; i < 50 && !File.Exists("/tmp/meter-line"); i++) Thread.Sleep(100);
+            ResetProgram();
+            if (!standIn) return;
             meter = Start("dotnet", "\"" + Path.Combine(Root, "stubs/Meter/bin/Debug/net10.0/MeterStandIn.dll") + "\" --config \""
                 + Path.Combine(Root, "src/App.config") + "\" --tcp-port " + TcpPort + " " + options);
             meter.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.Add(e.Data); };
             meter.BeginOutputReadLine();
             if (!Wait(() => Lines.Any(l => l.StartsWith("meter stand-in")), 20000)) throw new InvalidOperationException("the meter stand-in did not start");
-            ResetProgram();
         }
 
         public string[] Lines { get { lock (output) return output.ToArray(); } }
@@ -76,7 +78,7 @@ namespace ZalteVio.Tests
 
         public void Dispose()
         {
-            foreach (Process p in new[] { meter, line })
+            foreach (Process p in new[] { meter, line }.Where(p => p != null))
             {
                 try { if (!p.HasExited) p.Kill(); p.WaitForExit(5000); } catch (InvalidOperationException) { }
             }
@@ -84,8 +86,8 @@ namespace ZalteVio.Tests
     }
 
     /// <summary>
-    /// Closes every message box the program opens while it is in force, keeping their texts:
-    /// most handlers end in one, and an open one would block the test for ever.
+    /// Answers OK to every message box the program opens while it is in force, keeping their
+    /// texts: most handlers end in one, and an open one would block the test for ever.
     /// </summary>
     sealed class MessageBoxes : IDisposable
     {
@@ -109,13 +111,35 @@ namespace ZalteVio.Tests
                 string text = field == null ? f.Text : (string)field.GetValue(f);
                 lock (texts) { if (f.Tag as string == "seen") continue; texts.Add(text); }
                 f.Tag = "seen";
-                try { f.BeginInvoke((MethodInvoker)f.Close); } catch (InvalidOperationException) { }
+                try { f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.OK; f.Close(); }); } catch (InvalidOperationException) { }
             }
         }
 
         public bool WaitFor(int count, int milliseconds) { return Meter.Wait(() => Texts.Length >= count, milliseconds); }
 
         public void Dispose() { timer.Dispose(); }
+    }
+
+    /// <summary>The meter's registers, read and written through the program's own GlobalClass.GETorSET.</summary>
+    static class Registers
+    {
+        public static string Status;
+
+        public static ushort[] Read(int register, int count)
+        {
+            ushort[] values = new ushort[count];
+            Assert(GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
+                GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", register.ToString("X4"), ref values, ref Status));
+            return values;
+        }
+
+        public static void Write(int register, params ushort[] values)
+        {
+            Assert(GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
+                GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "16", register.ToString("X4"), ref values, ref Status));
+        }
+
+        static void Assert(bool ok) { if (!ok) throw new InvalidOperationException("meter: " + Status); }
     }
 
     static class Private
