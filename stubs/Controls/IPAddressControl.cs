@@ -8,6 +8,8 @@ namespace IPAddressControlLib
 {
     public class IPAddressControl : Control
     {
+        // The base constructor already sets colours and fonts, before the fields exist: each
+        // override below skips them until then.
         readonly TextBox[] fields = new TextBox[4];
         bool readOnly;
 
@@ -28,7 +30,7 @@ namespace IPAddressControlLib
         public bool ReadOnly
         {
             get { return readOnly; }
-            set { readOnly = value; foreach (TextBox box in fields) box.ReadOnly = value; }
+            set { readOnly = value; foreach (TextBox box in fields) if (box != null) box.ReadOnly = value; }
         }
 
         /// <summary>The address as "a.b.c.d"; "" while no field holds a digit.</summary>
@@ -72,6 +74,7 @@ namespace IPAddressControlLib
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            if (fields[3] == null) return;
             int dot = 6, width = (ClientSize.Width - 3 * dot - 4) / 4, top = Math.Max(2, (ClientSize.Height - fields[0].Height) / 2);
             for (int i = 0; i < fields.Length; i++)
                 fields[i].SetBounds(2 + i * (width + dot), top, width, fields[i].Height);
@@ -80,6 +83,7 @@ namespace IPAddressControlLib
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (fields[3] == null) return;
             ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Border3DStyle.Sunken);
             using (Brush b = new SolidBrush(ForeColor))
                 for (int i = 0; i < 3; i++)
@@ -89,13 +93,13 @@ namespace IPAddressControlLib
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
-            foreach (TextBox box in fields) box.BackColor = BackColor;
+            foreach (TextBox box in fields) if (box != null) box.BackColor = BackColor;
         }
 
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            foreach (TextBox box in fields) box.Font = Font;
+            foreach (TextBox box in fields) if (box != null) box.Font = Font;
             PerformLayout();
         }
     }

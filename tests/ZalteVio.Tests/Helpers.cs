@@ -19,7 +19,7 @@ namespace ZalteVio.Tests
     sealed class Meter : IDisposable
     {
         public const int TcpPort = 5020;
-        static readonly string Root = FindRoot();
+        public static readonly string Root = FindRoot();
         readonly Process line, meter;
         readonly List<string> output = new List<string>();
 
