@@ -287,6 +287,7 @@ namespace FarPoint.Win.Spread
             Control c = type.CreateEditor(cell.Value);
             if (c == null) return;
             editor = c; editCell = cell; editType = type;
+            LayoutSheet(Sheet);
             c.Bounds = Rectangle.Round(DataBounds(cell));
             c.Font = Font;
             c.KeyDown += (sender, e) =>
