@@ -40,9 +40,13 @@ namespace ZalteVio.Tests
 
         public string[] Lines { get { lock (output) return output.ToArray(); } }
 
-        /// <summary>The program's settings as App.config gives them, as FrmMain_Load reads them.</summary>
+        /// <summary>
+        /// The program's settings as App.config gives them, as FrmMain_Load reads them, and a
+        /// fresh measuring switch: the measuring forms of earlier tests stay subscribed to it.
+        /// </summary>
         public static void ResetProgram()
         {
+            GlobalClass.clsbool = new Clsbool();
             GlobalClass.ReadConfig();
             GlobalClass.strIP = null;
             GlobalClass.blRTU = true;

@@ -21,5 +21,34 @@ namespace ZalteVio.Tests
                 Assert.Equal("en-US", GlobalClass.strLanguage);
             }
         }
+
+        [Fact]
+        public void EveryScreenOpensFromItsMenuWithoutAnErrorBox()
+        {
+            using (Meter meter = new Meter())
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (FrmMain main = new FrmMain())
+            {
+                main.Show();
+                try
+                {
+                    Private.Call(main, "TSMI_TCP_Click", main, EventArgs.Empty);
+                    Assert.False(GlobalClass.blRTU);
+                    Private.Call(main, "TSMI_RTU_Click", main, EventArgs.Empty);
+                    Assert.True(GlobalClass.blRTU);
+                    foreach (string item in new[] { "TSMI_Interface", "TSMI_Measuring", "TSMI_Setup", "TSMI_Calibr" })
+                    {
+                        Private.Call(main, "TSMI_Serial_Click", Private.Get<ToolStripMenuItem>(main, item), EventArgs.Empty);
+                        Assert.True(main.ActiveMdiChild != null && main.ActiveMdiChild.Visible, item);
+                    }
+                    Meter.Wait(() => false, 1000);
+                    Assert.Empty(boxes.Texts);
+                }
+                finally
+                {
+                    GlobalClass.clsbool.StrValue = false;
+                }
+            }
+        }
     }
 }
