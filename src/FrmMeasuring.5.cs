@@ -149,6 +149,14 @@ namespace ZalteVio
 
         protected override void Dispose(bool disposing)
         {
+            // A closed form stops its reader and leaves the switch that FrmMeasuring_Load
+            // subscribed it to, so that no reader goes on with its disposed controls.
+            GlobalClass.clsbool.ValueChanged -= new EventHandler(clsboll_ValueChanged);
+            if (measuringThread != null && measuringThread.IsAlive)
+            {
+                GlobalClass.clsbool.StrValue = false;
+                measuringThread.Join(5000);
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

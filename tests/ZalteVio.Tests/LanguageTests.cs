@@ -23,8 +23,10 @@ namespace ZalteVio.Tests
             using (FrmMain main = new FrmMain())
             {
                 main.Show();
+                ToolStripMenuItem measuring = Private.Get<ToolStripMenuItem>(main, "TSMI_Measuring");
                 try
                 {
+                    Private.Call(main, "TSMI_Serial_Click", measuring, EventArgs.Empty);
                     Private.Call(main, "TSMI_CN_Click", main, EventArgs.Empty);
                     Assert.Equal("zh-CN", SavedLanguage());
                     Assert.Equal("连接", Private.Get<ToolStripMenuItem>(main, "TSMI_Serial").Text);
@@ -37,9 +39,14 @@ namespace ZalteVio.Tests
                     Assert.Equal("ОК", Private.Get<Button>(Private.Get<FrmSerial>(main, "frmsp"), "btn_Accept").Text);
                     Private.Call(main, "TSMI_Serial_Click", Private.Get<ToolStripMenuItem>(main, "TSMI_Calibr"), EventArgs.Empty);
                     Assert.Equal("Калибровка", Private.Get<GroupBox>(Private.Get<FrmCalibration>(main, "frmcalibr"), "gb_Calibration").Text);
+                    // The measuring form closed by the switch reads no more: its reopened successor alone does.
+                    Private.Call(main, "TSMI_Serial_Click", measuring, EventArgs.Empty);
+                    Assert.Equal("Модуль", Private.Get<TabPage>(Private.Get<FrmMeasuring>(main, "frmmeas"), "tp_Module").Text);
+                    Meter.Wait(() => false, 1500);
                 }
                 finally
                 {
+                    GlobalClass.clsbool.StrValue = false;
                     Private.Call(main, "TSMI_EN_Click", main, EventArgs.Empty);
                 }
                 Assert.Equal("en-US", SavedLanguage());
