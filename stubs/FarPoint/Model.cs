@@ -127,50 +127,34 @@ namespace FarPoint.Win.Spread
         internal void Clear() { map.Clear(); }
     }
 
-    public class Rows
+    /// <summary>The rows or the columns of an area: made on first use, each sized as Default is then.</summary>
+    public class LineCollection<T> where T : Line
     {
-        readonly SheetView sheet;
-        readonly Func<int, Cell> labelCell;
-        readonly Dictionary<int, Row> map = new Dictionary<int, Row>();
-        internal Rows(SheetView sheet, Func<int, Cell> labelCell) { this.sheet = sheet; this.labelCell = labelCell; Default = new Row(sheet, null); }
-        public Row Default { get; private set; }
-        public Row Get(int index)
+        readonly Func<int, T> create;
+        readonly Dictionary<int, T> map = new Dictionary<int, T>();
+        internal LineCollection(Func<int, T> create) { this.create = create; Default = create(-1); }
+        public T Default { get; private set; }
+        public T Get(int index)
         {
-            Row r;
-            if (!map.TryGetValue(index, out r))
-            {
-                r = new Row(sheet, labelCell == null ? (Func<Cell>)null : () => labelCell(index));
-                r.Height = Default.Height;
-                map[index] = r;
-            }
-            return r;
+            T line;
+            if (!map.TryGetValue(index, out line)) { line = create(index); line.Size = Default.Size; map[index] = line; }
+            return line;
         }
-        public Row this[int index] { get { return Get(index); } }
-        internal Row Find(int index) { Row r; map.TryGetValue(index, out r); return r; }
+        public T this[int index] { get { return Get(index); } }
+        internal T Find(int index) { T line; map.TryGetValue(index, out line); return line; }
         internal void Clear() { map.Clear(); }
     }
 
-    public class Columns
+    public class Rows : LineCollection<Row>
     {
-        readonly SheetView sheet;
-        readonly Func<int, Cell> labelCell;
-        readonly Dictionary<int, Column> map = new Dictionary<int, Column>();
-        internal Columns(SheetView sheet, Func<int, Cell> labelCell) { this.sheet = sheet; this.labelCell = labelCell; Default = new Column(sheet, null); }
-        public Column Default { get; private set; }
-        public Column Get(int index)
-        {
-            Column c;
-            if (!map.TryGetValue(index, out c))
-            {
-                c = new Column(sheet, labelCell == null ? (Func<Cell>)null : () => labelCell(index));
-                c.Width = Default.Width;
-                map[index] = c;
-            }
-            return c;
-        }
-        public Column this[int index] { get { return Get(index); } }
-        internal Column Find(int index) { Column c; map.TryGetValue(index, out c); return c; }
-        internal void Clear() { map.Clear(); }
+        internal Rows(SheetView sheet, Func<int, Cell> labelCell)
+            : base(i => new Row(sheet, i < 0 || labelCell == null ? null : (Func<Cell>)(() => labelCell(i)))) { }
+    }
+
+    public class Columns : LineCollection<Column>
+    {
+        internal Columns(SheetView sheet, Func<int, Cell> labelCell)
+            : base(i => new Column(sheet, i < 0 || labelCell == null ? null : (Func<Cell>)(() => labelCell(i)))) { }
     }
 
     /// <summary>The column header (rows of its own over the sheet's columns) or the row header (columns of its own beside the sheet's rows).</summary>
