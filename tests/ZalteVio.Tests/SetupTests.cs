@@ -93,14 +93,15 @@ namespace ZalteVio.Tests
                 FpSpread grid = Private.Get<FpSpread>(setup, "fp_DO");
                 Upload(setup);
                 Assert.Equal(0.08m, grid.Sheets[0].Cells[0, 1].Value);
-                Assert.Equal(264m, grid.Sheets[0].Cells[0, 4].Value);
-                Edit(grid, 0, 4, c => c.Text = "250");
+                Assert.Equal(5m, grid.Sheets[0].Cells[0, 4].Value);
+                Assert.Equal(0.5m, grid.Sheets[0].Cells[0, 5].Value);
+                Edit(grid, 0, 4, c => c.Text = "2.5");
                 Edit(grid, 0, 3, c => c.Text = "2.5");
                 Download(setup);
                 ushort[] row = Registers.Read(0x816, 8);
                 Assert.Equal(new ushort[] { 1, 8, 16, 250 }, row.Take(4));
-                Assert.Equal(25000f, Float(row, 4));
-                Assert.Equal(500f, Float(row, 6));
+                Assert.Equal(250f, Float(row, 4));
+                Assert.Equal(50f, Float(row, 6));
                 Assert.Equal("Download succeeded", boxes.Texts.Last());
             });
         }
