@@ -7,9 +7,9 @@ using System.Windows.Forms;
 
 namespace FarPoint.Win.Spread.CellType
 {
-    public enum CharacterSet { Ascii, AllIME, Numeric }
-    public enum EditorValue { String, Index, ItemData }
-    public enum DateTimeFormat { ShortDate, LongDate, ShortTime, LongTime, ShortDateWithTime, UserDefined }
+    public enum CharacterSet { AllIME, Numeric }
+    public enum EditorValue { String, Index }
+    public enum DateTimeFormat { ShortDate, ShortTime, UserDefined }
 
     /// <summary>What every cell type does: show a value as text, edit it in a control, read the edit back.</summary>
     public abstract class BaseCellType
@@ -38,11 +38,9 @@ namespace FarPoint.Win.Spread.CellType
     {
         public int MaxLength { get; set; }
         public CharacterSet CharacterSet { get; set; }
-        public bool ReadOnly { get; set; }
 
         internal override Control CreateEditor(object value)
         {
-            if (ReadOnly) return null;
             TextBox box = (TextBox)base.CreateEditor(value);
             if (MaxLength > 0) box.MaxLength = MaxLength;
             return box;
@@ -83,14 +81,14 @@ namespace FarPoint.Win.Spread.CellType
         public EditorValue EditorValue { get; set; }
         public ButtonAlign ButtonAlign { get; set; }
 
-        /// <summary>The item a value names: an index, an item's data or an item's text.</summary>
+        /// <summary>The item a value names: an index, or an item's text.</summary>
         int IndexOf(object value)
         {
             if (value == null) return -1;
             string text = value.ToString();
             int i;
             if (!(value is string)) return int.TryParse(text, out i) && i >= 0 && i < Items.Length ? i : -1;
-            return Array.IndexOf(EditorValue == EditorValue.ItemData && ItemData != null ? ItemData : Items, text);
+            return Array.IndexOf(Items, text);
         }
 
         internal override string Format(object value)
@@ -107,17 +105,12 @@ namespace FarPoint.Win.Spread.CellType
             return box;
         }
 
-        /// <summary>The picked item as EditorValue asks: its index, its text or its data.</summary>
+        /// <summary>The picked item as EditorValue asks: its index or its text.</summary>
         internal override object EditorResult(Control editor, object oldValue)
         {
             int i = ((ComboBox)editor).SelectedIndex;
             if (i < 0) return oldValue;
-            switch (EditorValue)
-            {
-                case EditorValue.Index: return i;
-                case EditorValue.ItemData: return ItemData != null && i < ItemData.Length ? ItemData[i] : (object)i;
-                default: return Items[i];
-            }
+            return EditorValue == EditorValue.Index ? (object)i : Items[i];
         }
     }
 
@@ -144,9 +137,6 @@ namespace FarPoint.Win.Spread.CellType
                 {
                     case DateTimeFormat.UserDefined: return UserDefinedFormat;
                     case DateTimeFormat.ShortTime: return "HH:mm";
-                    case DateTimeFormat.LongTime: return "HH:mm:ss";
-                    case DateTimeFormat.LongDate: return "D";
-                    case DateTimeFormat.ShortDateWithTime: return "g";
                     default: return "d";
                 }
             }
@@ -164,7 +154,7 @@ namespace FarPoint.Win.Spread.CellType
             if (!(value is DateTime) && !DateTime.TryParse(Convert.ToString(value), out d)) d = DateDefault.Date + TimeDefault.TimeOfDay;
             else d = value is DateTime ? (DateTime)value : DateTime.Parse(value.ToString());
             DateTimePicker picker = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = Pattern.Length > 1 ? Pattern : "yyyy-MM-dd" };
-            picker.ShowUpDown = DateTimeFormat == DateTimeFormat.ShortTime || DateTimeFormat == DateTimeFormat.LongTime;
+            picker.ShowUpDown = DateTimeFormat == DateTimeFormat.ShortTime;
             if (d >= picker.MinDate && d <= picker.MaxDate) picker.Value = d;
             return picker;
         }

@@ -58,11 +58,11 @@ namespace FarPoint.Win.Spread
             BeginInvoke((MethodInvoker)delegate { repaintPending = false; Invalidate(); });
         }
 
-        static float SizeOf(Line line, Line fallback, bool row)
+        /// <summary>The size of a line, or of the default line where it was never made; 0 while hidden.</summary>
+        static float SizeOf(Line line, Line fallback)
         {
             Line l = line ?? fallback;
-            if (!l.Visible) return 0;
-            return row ? ((Row)l).Height : ((Column)l).Width;
+            return l.Visible ? l.Size : 0;
         }
 
         static float[] Edges(int count, Func<int, float> size)
@@ -76,12 +76,12 @@ namespace FarPoint.Win.Spread
         {
             headerHeight = 0;
             if (s.ColumnHeader.Visible)
-                for (int i = 0; i < s.ColumnHeader.RowCount; i++) headerHeight += SizeOf(s.ColumnHeader.Rows.Find(i), s.ColumnHeader.Rows.Default, true);
+                for (int i = 0; i < s.ColumnHeader.RowCount; i++) headerHeight += SizeOf(s.ColumnHeader.Rows.Find(i), s.ColumnHeader.Rows.Default);
             headerWidth = 0;
             if (s.RowHeader.Visible)
-                for (int i = 0; i < s.RowHeader.ColumnCount; i++) headerWidth += SizeOf(s.RowHeader.Columns.Find(i), s.RowHeader.Columns.Default, false);
-            rowEdge = Edges(s.RowCount, i => SizeOf(s.Rows.Find(i), s.Rows.Default, true));
-            columnEdge = Edges(s.ColumnCount, i => SizeOf(s.Columns.Find(i), s.Columns.Default, false));
+                for (int i = 0; i < s.RowHeader.ColumnCount; i++) headerWidth += SizeOf(s.RowHeader.Columns.Find(i), s.RowHeader.Columns.Default);
+            rowEdge = Edges(s.RowCount, i => SizeOf(s.Rows.Find(i), s.Rows.Default));
+            columnEdge = Edges(s.ColumnCount, i => SizeOf(s.Columns.Find(i), s.Columns.Default));
 
             spanOwner.Clear();
             foreach (Cell c in s.Cells.All)
@@ -162,7 +162,7 @@ namespace FarPoint.Win.Spread
                 float y = 0;
                 for (int hr = 0; hr < s.ColumnHeader.RowCount; hr++)
                 {
-                    float height = SizeOf(s.ColumnHeader.Rows.Find(hr), s.ColumnHeader.Rows.Default, true);
+                    float height = SizeOf(s.ColumnHeader.Rows.Find(hr), s.ColumnHeader.Rows.Default);
                     for (int c = 0; c < s.ColumnCount; c++)
                     {
                         Cell cell = s.ColumnHeader.Cells.Find(hr, c);
@@ -183,7 +183,7 @@ namespace FarPoint.Win.Spread
                 float x = 0;
                 for (int hc = 0; hc < s.RowHeader.ColumnCount; hc++)
                 {
-                    float width = SizeOf(s.RowHeader.Columns.Find(hc), s.RowHeader.Columns.Default, false);
+                    float width = SizeOf(s.RowHeader.Columns.Find(hc), s.RowHeader.Columns.Default);
                     for (int r = 0; r < s.RowCount; r++)
                     {
                         Cell cell = s.RowHeader.Cells.Find(r, hc);
@@ -206,7 +206,7 @@ namespace FarPoint.Win.Spread
         float HeaderRowsHeight(SheetView s, int first, int count)
         {
             float h = 0;
-            for (int i = first; i < Math.Min(s.ColumnHeader.RowCount, first + count); i++) h += SizeOf(s.ColumnHeader.Rows.Find(i), s.ColumnHeader.Rows.Default, true);
+            for (int i = first; i < Math.Min(s.ColumnHeader.RowCount, first + count); i++) h += SizeOf(s.ColumnHeader.Rows.Find(i), s.ColumnHeader.Rows.Default);
             return h;
         }
 
@@ -240,7 +240,7 @@ namespace FarPoint.Win.Spread
             {
                 CellHorizontalAlignment h = header && (cell == null || cell.horizontal == null) ? CellHorizontalAlignment.Center : s.HorizontalOf(cell, row, column);
                 CellVerticalAlignment v = s.VerticalOf(cell, row, column);
-                format.Alignment = h == CellHorizontalAlignment.Center ? StringAlignment.Center : h == CellHorizontalAlignment.Right ? StringAlignment.Far : StringAlignment.Near;
+                format.Alignment = h == CellHorizontalAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
                 format.LineAlignment = v == CellVerticalAlignment.Top ? StringAlignment.Near : v == CellVerticalAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
                 type.Paint(g, Rectangle.Inflate(r, -2, 0), value, Font, fore, format);
             }
@@ -313,12 +313,5 @@ namespace FarPoint.Win.Spread
             Invalidate();
         }
 
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            base.OnMouseWheel(e);
-            if (!vBar.Visible) return;
-            vBar.Value = Math.Max(0, Math.Min(vBar.Maximum - vBar.LargeChange + 1, vBar.Value - e.Delta / 120 * vBar.SmallChange * 3));
-            Invalidate();
-        }
     }
 }

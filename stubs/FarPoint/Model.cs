@@ -16,16 +16,16 @@ namespace FarPoint.Win
 namespace FarPoint.Win.Spread.Model
 {
     public enum ReferenceStyle { A1, R1C1 }
-    public enum MergePolicy { None, Always, Restricted }
+    public enum MergePolicy { None }
 }
 
 namespace FarPoint.Win.Spread
 {
-    public enum CellHorizontalAlignment { General, Left, Center, Right }
+    public enum CellHorizontalAlignment { General, Left, Center }
     public enum CellVerticalAlignment { General, Top, Center, Bottom }
     public enum ScrollBarPolicy { AsNeeded, Always, Never }
     public enum OperationMode { Normal, ReadOnly }
-    public enum NoteStyle { PopupNote, StickyNote }
+    public enum NoteStyle { StickyNote }
 
     public class EditorNotifyEventArgs : EventArgs
     {
