@@ -23,8 +23,8 @@ namespace BaseData
             }
             catch (Exception ex)
             {
-                modbusStatus = "Error connecting to " + ip + ":" + port + ": " + (ex.InnerException ?? ex).Message;
                 Close();
+                modbusStatus = "Error connecting to " + ip + ":" + port + ": " + (ex.InnerException ?? ex).Message;
                 return false;
             }
         }

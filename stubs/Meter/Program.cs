@@ -49,12 +49,12 @@ static class Program
         address = byte.Parse(given ?? "1");
         Load(data);
         Console.Out.Flush();
-        Log($"meter stand-in: slave {address}, line {line}, tcp 127.0.0.1:{tcpPort}{(scan ? ", answers scan probes" : "")}");
-
         TcpListener listener = new TcpListener(IPAddress.Loopback, tcpPort);
         listener.Start();
+        using FileStream lineStream = new FileStream(line, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+        Log($"meter stand-in: slave {address}, line {line}, tcp 127.0.0.1:{tcpPort}{(scan ? ", answers scan probes" : "")}");
         new Thread(() => ServeTcp(listener)) { IsBackground = true }.Start();
-        ServeLine(line);
+        ServeLine(lineStream);
         return 0;
     }
 
@@ -199,9 +199,8 @@ static class Program
 
     // ---- RTU on the virtual serial line -----------------------------------------------------
 
-    static void ServeLine(string path)
+    static void ServeLine(FileStream line)
     {
-        using FileStream line = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
         BlockingCollection<byte[]> chunks = new BlockingCollection<byte[]>();
         new Thread(() =>
         {

@@ -18,13 +18,13 @@ namespace ZalteVio.Tests
                 Button enter = Private.Get<Button>(calibration, "btn_EnterOrExit");
                 Private.Call(calibration, "btn_EnterOrExit_Click", enter, EventArgs.Empty);
                 Assert.Equal(Color.WhiteSmoke, enter.BackColor);
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EAA005555555555555555") && l.Contains("acknowledged"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EAA005555555555555555") && l.Contains("acknowledged")));
 
                 Private.Call(calibration, "btn_SingleCalibration_Click", Private.Get<Button>(calibration, "btn_UIZero"), EventArgs.Empty);
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EA000FFFFFFFF0000") && l.Contains("acknowledged"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EA000FFFFFFFF0000") && l.Contains("acknowledged")));
 
                 Private.Call(calibration, "btn_EE_Click", Private.Get<Button>(calibration, "btn_EE"), EventArgs.Empty);
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EA9A05555") && l.Contains("acknowledged"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EA9A05555") && l.Contains("acknowledged")));
 
                 Private.Call(calibration, "btn_EnterOrExit_Click", enter, EventArgs.Empty);
                 Assert.Equal(Color.Transparent, enter.BackColor);

@@ -75,7 +75,7 @@ namespace ZalteVio.Tests
                 Assert.True(boxes.WaitFor(1, 10000));
                 Assert.Equal("Address found", boxes.Texts[0]);
                 Assert.Equal(1, Private.Get<NumericUpDown>(serial, "num_Address").Value);
-                Assert.Contains(meter.Lines, l => l.Contains("slave 0 FC03 register 0x0802 x1"));
+                Assert.True(meter.Saw(l => l.Contains("slave 0 FC03 register 0x0802 x1")));
                 Assert.True(Meter.Wait(() => button.Text == "Automatic scan", 5000), button.Text);
             }
         }
@@ -92,8 +92,8 @@ namespace ZalteVio.Tests
                 Assert.Equal("Address found", boxes.Texts[0]);
                 Assert.Equal("3", GlobalClass.strAddress);
                 Assert.Equal(3, Private.Get<NumericUpDown>(serial, "num_Address").Value);
-                Assert.Contains(meter.Lines, l => l.Contains("slave 255: not this meter"));
-                Assert.Contains(meter.Lines, l => l.Contains("slave 2: not this meter"));
+                Assert.True(meter.Saw(l => l.Contains("slave 255: not this meter")));
+                Assert.True(meter.Saw(l => l.Contains("slave 2: not this meter")));
                 Meter.ResetProgram();
             }
         }

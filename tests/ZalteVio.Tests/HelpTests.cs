@@ -15,7 +15,7 @@ namespace ZalteVio.Tests
                 help.Show();
                 TextBox version = Private.Get<TextBox>(help, "txt_MainVersion");
                 Assert.True(Meter.Wait(() => version.Text.Contains("Meter stand-in V1.00"), 10000), "version: " + version.Text);
-                Assert.Contains(meter.Lines, l => l.Contains("FC03 register 0x0700 x16"));
+                Assert.True(meter.Saw(l => l.Contains("FC03 register 0x0700 x16")));
             }
         }
     }

@@ -40,6 +40,9 @@ namespace ZalteVio.Tests
 
         public string[] Lines { get { lock (output) return output.ToArray(); } }
 
+        /// <summary>Whether the stand-in printed a matching line: its output comes in a moment after its answer.</summary>
+        public bool Saw(Func<string, bool> match) { return Wait(() => Lines.Any(match), 5000); }
+
         /// <summary>
         /// The program's settings as App.config gives them, as FrmMain_Load reads them, and a
         /// fresh measuring switch: the measuring forms of earlier tests stay subscribed to it.

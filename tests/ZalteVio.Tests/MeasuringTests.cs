@@ -33,8 +33,8 @@ namespace ZalteVio.Tests
                     Assert.Equal("230.1", sheet.Cells[1, 0].Value);
                     Assert.Equal("15.033", sheet.Cells[2, 3].Value);
                     Assert.Equal(Color.Lime, Private.Get<Label>(measuring, "lbl_Heartbeat").ForeColor);
-                    Assert.Contains(meter.Lines, l => l.Contains("FC03 register 0xFF00 x16"));
-                    Assert.Contains(meter.Lines, l => l.Contains("FC03 register 0x0006 x104"));
+                    Assert.True(meter.Saw(l => l.Contains("FC03 register 0xFF00 x16")));
+                    Assert.True(meter.Saw(l => l.Contains("FC03 register 0x0006 x104")));
                     Assert.Empty(boxes.Texts);
                 }
                 finally

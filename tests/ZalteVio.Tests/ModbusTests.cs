@@ -64,9 +64,9 @@ namespace ZalteVio.Tests
             using (Meter meter = new Meter())
             {
                 WriteAndReadEachBufferKind();
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 01100900000204") && l.Contains("FC16 register 0x0900 x2"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 01100900000204") && l.Contains("FC16 register 0x0900 x2")));
                 Assert.True(Calibrate(1, 0x0E, 0xA9, 0xA0, 0x55, 0x55, 0, 0), status);
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EA9A05555") && l.Contains("acknowledged"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EA9A05555") && l.Contains("acknowledged")));
             }
         }
 
@@ -79,7 +79,7 @@ namespace ZalteVio.Tests
                 GlobalClass.iPort = Meter.TcpPort;
                 WriteAndReadEachBufferKind();
                 Assert.True(Calibrate(1, 0x0E, 0xA9, 0xA0, 0x55, 0x55, 0, 0), status);
-                Assert.Contains(meter.Lines, l => l.StartsWith("TCP <- ") && l.Contains("custom frame acknowledged"));
+                Assert.True(meter.Saw(l => l.StartsWith("TCP <- ") && l.Contains("custom frame acknowledged")));
                 Assert.DoesNotContain(meter.Lines, l => l.StartsWith("RTU"));
                 byte[] none = new byte[2];
                 GlobalClass.strAddress = "9";

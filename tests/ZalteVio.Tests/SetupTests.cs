@@ -161,8 +161,8 @@ namespace ZalteVio.Tests
                 Edit(grid, 5, 0, c => c.Text = "240.5");
                 Download(setup);
                 Assert.Equal(new ushort[] { 24050, 19800, 5050, 4950 }, Registers.Read(0x812, 4));
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EC11C0101"));
-                Assert.Contains(meter.Lines, l => l.StartsWith("RTU <- 010EC22C0101"));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EC11C0101")));
+                Assert.True(meter.Saw(l => l.StartsWith("RTU <- 010EC22C0101")));
                 Assert.Equal("Download succeeded", boxes.Texts.Last());
             });
         }
@@ -175,7 +175,7 @@ namespace ZalteVio.Tests
                 FpSpread grid = Private.Get<FpSpread>(setup, "fp_Time");
                 Assert.Null(Click(grid, 1, 0));
                 DateTime now = DateTime.Now;
-                Assert.Contains(meter.Lines, l => l.Contains("clock set to " + now.ToString("yyyy-MM-dd")));
+                Assert.True(meter.Saw(l => l.Contains("clock set to " + now.ToString("yyyy-MM-dd"))));
                 Assert.Equal((ushort)((now.Year % 100) << 8 | now.Month), Registers.Read(0x722, 1)[0]);
                 Assert.Equal("Setting succeeded", boxes.Texts.Last());
             });
