@@ -171,7 +171,7 @@ namespace ZalteVio
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
                         GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
                           GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout,
-                          GlobalClass.strAddress, "03", 0X8B4.ToString("X4"), ref outPut6_1, ref strMsg))
+                          GlobalClass.strAddress, "03", 0X8C8.ToString("X4"), ref outPut6_1, ref strMsg))
                                 {
                                     Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
@@ -357,11 +357,12 @@ namespace ZalteVio
                                 // Leaves a 50 ms gap between consecutive frames to the device. The
                                 // same pause is used before every chained request in this method.
                                 Thread.Sleep(50);
-                                // The second block goes back where it was read from: 0x8B4.
+                                // The second block starts right after the first: 0x850 + 240 / 2 =
+                                // 0x850 + 120 = 0x8C8.
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
                         GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity,
                           GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout,
-                          GlobalClass.strAddress, "16", 0X8B4.ToString("X4"), ref outPut6_1, ref strMsg))
+                          GlobalClass.strAddress, "16", (0X850 + outPut6_0.Length / 2).ToString("X4"), ref outPut6_1, ref strMsg))
                                 {
                                     Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName,
@@ -624,7 +625,7 @@ namespace ZalteVio
                             byte[] outPut6_0 = new byte[240];
                             byte[] outPut6_1 = new byte[d6.Length - 240];
                             byte[] outPut6_2 = new byte[80];
-                            if (blRead = ReadBlock(0X850, ref outPut6_0) && ReadBlock(0X8B4, ref outPut6_1)
+                            if (blRead = ReadBlock(0X850, ref outPut6_0) && ReadBlock(0X8C8, ref outPut6_1)
                                 && ReadBlock(0X966, ref outPut6_2) && ReadBlock(0X848, ref outPut))
                             {
                                 outPut6_0.CopyTo(d6, 0);

@@ -107,12 +107,12 @@ namespace ZalteVio.Tests
         }
 
         [Fact]
-        public void AlarmDownloadWritesEachBlockWhereItWasReadFrom()
+        public void AlarmBlocksFollowEachOtherAndKeepEachCellAfterDownloadAndUpload()
         {
             OnTab("tp_alarm", (setup, meter, boxes) =>
             {
-                // 0x08CC-0x08CF lie in the second block, under no cell.
-                Registers.Write(0x8CC, 0x1111, 0x2222, 0x3333, 0x4444);
+                // 0x08E0-0x08E3 lie in the second block, under no cell.
+                Registers.Write(0x8E0, 0x1111, 0x2222, 0x3333, 0x4444);
                 FpSpread grid = Private.Get<FpSpread>(setup, "fp_alarm");
                 Upload(setup);
                 Assert.Equal(250m, grid.Sheets[0].Cells[2, 0].Value);
@@ -120,12 +120,22 @@ namespace ZalteVio.Tests
                 Assert.Null(Click(grid, 2, 2));
                 Assert.Equal(true, grid.Sheets[0].Cells[2, 2].Value);
                 Edit(grid, 0, 0, c => c.Text = "5.5");
+                // Row 13 column 3 sits at 0x08B4 in the first block; rows 16-19 columns 3/4
+                // start the second block at 0x08C8.
+                Edit(grid, 13, 3, c => c.Text = "11.5");
+                Edit(grid, 16, 3, c => c.Text = "55.5");
+                Edit(grid, 16, 0, c => c.Text = "70");
                 Download(setup);
-                Assert.Equal(new ushort[] { 0x1111, 0x2222, 0x3333, 0x4444 }, Registers.Read(0x8CC, 4));
-                Assert.Equal(new ushort[] { 1 }, Registers.Read(0x8B4 + (378 - 240) / 2, 1));
+                Assert.True(meter.Saw(l => l.Contains("FC16 register 0x08C8 x93")));
+                Assert.Equal(new ushort[] { 0x1111, 0x2222, 0x3333, 0x4444 }, Registers.Read(0x8E0, 4));
+                Assert.Equal(new ushort[] { 1 }, Registers.Read(0x8C8 + (378 - 240) / 2, 1));
                 Assert.Equal(5.5f, Float(Registers.Read(0x848, 2), 0));
                 Assert.Equal(250f, Float(Registers.Read(0x850, 2), 0));
-                Assert.Equal(new[] { "Upload succeeded", "Download succeeded" }, boxes.Texts);
+                Upload(setup);
+                Assert.Equal(11.5m, grid.Sheets[0].Cells[13, 3].Value);
+                Assert.Equal(55.5m, grid.Sheets[0].Cells[16, 3].Value);
+                Assert.Equal(70m, grid.Sheets[0].Cells[16, 0].Value);
+                Assert.Equal(new[] { "Upload succeeded", "Download succeeded", "Upload succeeded" }, boxes.Texts);
             });
         }
 
