@@ -26,7 +26,7 @@ namespace ZalteVio
         /// <param name="e"></param>
         private void FrmHelp_Load(object sender, EventArgs e)
         {
-            // ReadVersion runs on a pool thread and writes txt_MainVersion directly, so the
+            // ReadVersion runs on a pool thread and passes the text back to the UI thread; the
             // cross-thread check is turned off here before the work is queued.
             Control.CheckForIllegalCrossThreadCalls = false;
             // The version read is queued so the dialog can open without waiting for the device to
@@ -79,7 +79,15 @@ namespace ZalteVio
                         bDispver[i * 2 + 1] = byData[i * 2];
                     }
                     //字节码转字符
-                    this.txt_MainVersion.Text = System.Text.Encoding.Default.GetString(bDispver, 0, 32);
+                    string strVer = System.Text.Encoding.Default.GetString(bDispver, 0, 32);
+                    if (!this.IsDisposed && this.IsHandleCreated)
+                    {
+                        this.BeginInvoke(new MethodInvoker(delegate
+                        {
+                            if (!this.IsDisposed && !this.txt_MainVersion.IsDisposed)
+                                this.txt_MainVersion.Text = strVer;
+                        }));
+                    }
                 }
             }
             catch (Exception ex)
