@@ -39,14 +39,14 @@ namespace ZalteVio
         {
             // The two checks are always set opposite to each other, so exactly one protocol shows
             // as checked.
-            TSMI_RTU.Checked = !TSMI_RTU.Checked;
+            TSMI_RTU.Checked = true;
             TSMI_TCP.Checked = !TSMI_RTU.Checked;
             GlobalClass.blRTU = true;
         }
 
         private void TSMI_TCP_Click(object sender, EventArgs e)
         {
-            TSMI_TCP.Checked = !TSMI_TCP.Checked;
+            TSMI_TCP.Checked = true;
             TSMI_RTU.Checked = !TSMI_TCP.Checked;
             GlobalClass.blRTU = false;
         }

@@ -35,7 +35,10 @@ namespace ZalteVio.Tests
                     Private.Call(main, "TSMI_TCP_Click", main, EventArgs.Empty);
                     Assert.False(GlobalClass.blRTU);
                     Private.Call(main, "TSMI_RTU_Click", main, EventArgs.Empty);
+                    Private.Call(main, "TSMI_RTU_Click", main, EventArgs.Empty);
                     Assert.True(GlobalClass.blRTU);
+                    Assert.True(Private.Get<ToolStripMenuItem>(main, "TSMI_RTU").Checked);
+                    Assert.False(Private.Get<ToolStripMenuItem>(main, "TSMI_TCP").Checked);
                     foreach (string item in new[] { "TSMI_Interface", "TSMI_Measuring", "TSMI_Setup", "TSMI_Calibr" })
                     {
                         Private.Call(main, "TSMI_Serial_Click", Private.Get<ToolStripMenuItem>(main, item), EventArgs.Empty);
