@@ -80,9 +80,9 @@ namespace ZalteVio
             {
                 if (fpSpread1.Sheets[0].Cells[0, 1].Value != null)
                 {
-                    int iChange = 0;
+                    int iChange = -1;
                     // Finds the grid row that holds the module's current address. If none matches,
-                    // iChange stays 0, and row 0 is then left out of the duplicate check.
+                    // iChange stays -1, and no row is then left out of the duplicate check.
                     for (int i = 0; i < 32; i++)
                     {
                         if (fpSpread1.Sheets[0].Cells[0, 0].Value.ToString() == fpModules.Sheets[0].Cells[i, 0].Value.ToString())
