@@ -1,247 +1,691 @@
-using FarPoint.Win;
-using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.CellType;
-using Language;
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.IO.Ports;
-using System.Windows.Forms;
 namespace ZalteVio
 {
-    /// <summary>
-    /// Setup의 요약 설명입니다.
-    /// </summary>
-    public partial class FrmSetup : System.Windows.Forms.Form
+    public partial class FrmSetup
     {
-        #region 多语言
-        private void SetMultiLanguage()
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
         {
-            try
-            {
-                GlobalClass.ini = new Ini(GlobalClass.strLanguage);
-                GlobalClass.ChangeFont(GlobalClass.strLanguage, this);
-                btn_Read.Text = GlobalClass.ini.ReadValue("Setup", "Upload");
-                btn_Write.Text = GlobalClass.ini.ReadValue("Setup", "Download");
-                btn_AdHocNetwork.Text = GlobalClass.ini.ReadValue("Setup", "AutoNetwork");
-                btn_Mread.Text = GlobalClass.ini.ReadValue("Setup", "Upload");
-                btn_Mwrite.Text = GlobalClass.ini.ReadValue("Setup", "Download");
-                sheetView1.Columns.Get(0).Label = GlobalClass.ini.ReadValue("Setup", "BeforeOne");
-                sheetView1.Columns.Get(1).Label = GlobalClass.ini.ReadValue("Setup", "SetUp");
-                sheetView1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "MModuleAddress");
-                fpSystem_C_Sheet1.Columns[0].Label = GlobalClass.ini.ReadValue("Setup", "BaudRate");
-                fpSystem_C_Sheet1.Columns[2].Label = GlobalClass.ini.ReadValue("Setup", "DataFromat");
-                fpSystem_C_Sheet1.Rows[0].Label = GlobalClass.ini.ReadValue("Setup", "ConnectWithM");//与M层连接
-                fpSystem_C_Sheet1.Rows[1].Label = GlobalClass.ini.ReadValue("Setup", "ConnectWithDisp");//与涉网端连接
-                fpSystem_C_Sheet1.Rows[2].Label = GlobalClass.ini.ReadValue("Setup", "CommForUser");//与用户用通讯
-                fpSystem_C_Sheet1.Rows[3].Label = GlobalClass.ini.ReadValue("Setup", "CModlueAddr");
-                fpSystem_C_Sheet1.Rows[4].Label = GlobalClass.ini.ReadValue("Setup", "MModlueNum");
-                fpSystem_C_Sheet1.Rows[5].Label = GlobalClass.ini.ReadValue("Setup", "CommModlueSM");
-                fpSystem_C_Sheet1.RowHeader.Cells[6, 0].Text = GlobalClass.ini.ReadValue("Setup", "RTU");
-                buttonCellType5.ButtonColor2 = SystemColors.ButtonFace;
-                buttonCellType5.Text = GlobalClass.ini.ReadValue("Setup", "Update");
-                fpSystem_C_Sheet1.Cells.Get(6, 3).CellType = this.buttonCellType5;
-                fpSystem_C_Sheet1.Cells.Get(6, 3).ColumnSpan = 2;
-                fpSystem_C_Sheet1.Cells.Get(6, 3).Locked = false;
-                buttonCellType6.ButtonColor2 = SystemColors.ButtonFace;
-                buttonCellType6.Text = GlobalClass.ini.ReadValue("Setup", "SystemDateTimeSetting");
-                fpSystem_C_Sheet1.Cells.Get(7, 0).CellType = this.buttonCellType6;
-                //系统参数窗口
-                lbl_SN.Text = GlobalClass.ini.ReadValue("Setup", "SN");
-                lbl_AddressM.Text = GlobalClass.ini.ReadValue("Setup", "Addr");
-                lbl_XLH.Text = GlobalClass.ini.ReadValue("Setup", "SerialNo");
-                btn_ManualNetworking.Text = GlobalClass.ini.ReadValue("Setup", "ManualNetwork");
-                //模块数量
-                fpModules_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "Addr");
-                fpModules_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = GlobalClass.ini.ReadValue("Setup", "SerialNo");
-                fpModules_Sheet1.ColumnHeader.Cells.Get(0, 2).Value = GlobalClass.ini.ReadValue("Setup", "Description");
-                //  TabPage
-                this.tp_Basic.Text = GlobalClass.ini.ReadValue("Setup", "CommunicationParameters");
-                this.tp_Singal.Text = GlobalClass.ini.ReadValue("Setup", "InputSetup");
-                this.tp_Demand.Text = GlobalClass.ini.ReadValue("Setup", "Demand");
-                this.RelayTab.Text = GlobalClass.ini.ReadValue("Setup", "RelayOutputs");
-                this.tp_alarm.Text = GlobalClass.ini.ReadValue("Setup", "AlarmSettings");
-                this.tp_Rate.Text = GlobalClass.ini.ReadValue("Setup", "RateSetting");
-                this.tp_DayRate.Text = GlobalClass.ini.ReadValue("Setup", "DailyRate");
-                this.tp_MonthRate.Text = GlobalClass.ini.ReadValue("Setup", "MonthlyFeeRate");
-                this.tp_Other.Text = GlobalClass.ini.ReadValue("Setup", "OtherParameters");
-                //基本设置
-                this.fp_basic_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "InstrumentAddress");
-                this.fp_basic_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "BaudRate");
-                this.fp_basic_Sheet1.RowHeader.Cells.Get(2, 0).Value = GlobalClass.ini.ReadValue("Setup", "DataFromat");
-                //信号输入
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "WiringMode");
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "GridFrequency");
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(2, 0).Value = GlobalClass.ini.ReadValue("Setup", "VoltageSecondaryValue");
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(3, 0).Value = GlobalClass.ini.ReadValue("Setup", "CurrentSecondaryValue");
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(4, 0).Value = GlobalClass.ini.ReadValue("Setup", "VoltagePrimaryValue");
-                this.fp_SingalInput_Sheet1.RowHeader.Cells.Get(5, 0).Value = GlobalClass.ini.ReadValue("Setup", "CurrentPrimaryValue");
-                //需量
-                comboBoxCellType20.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType20.EditorValue = EditorValue.Index;
-                comboBoxCellType20.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "SlipDistrict"), GlobalClass.ini.ReadValue("Setup", "FixedDistrict") };
-                this.fp_Damend_Sheet1.Cells.Get(0, 1).CellType = this.comboBoxCellType20;
-
-                this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "DemandItem");//需量项目
-                this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = GlobalClass.ini.ReadValue("Setup", "DemandMode");//需量模式
-                this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 2).Value = GlobalClass.ini.ReadValue("Setup", "NeedToMeasureSlipTime");//需量測量滑差時間
-                this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 3).Value = GlobalClass.ini.ReadValue("Setup", "SubintervalDuration");//分段时间
-                this.fp_Damend_Sheet1.ColumnHeader.Cells.Get(0, 4).Value = GlobalClass.ini.ReadValue("Setup", "DemandCalculationPeriod");//需量计算周期
-                //DO工作模式
-                comboBoxCellType7.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType7.EditorValue = EditorValue.Index;
-                comboBoxCellType7.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "OFF"), GlobalClass.ini.ReadValue("Setup", "Alarm"), GlobalClass.ini.ReadValue("Setup", "Remote") };
-                this.fp_DO_Sheet1.Cells.Get(0, 0).CellType = this.comboBoxCellType7;
-                this.fp_DO_Sheet1.Cells.Get(1, 0).CellType = this.comboBoxCellType7;
-                this.fp_DO_Sheet1.Cells.Get(2, 0).CellType = this.comboBoxCellType7;
-                this.fp_DO_Sheet1.Cells.Get(3, 0).CellType = this.comboBoxCellType7;
-                this.fp_DO_Sheet1.Cells.Get(4, 0).CellType = this.comboBoxCellType7;
-                this.fp_DO_Sheet1.Cells.Get(5, 0).CellType = this.comboBoxCellType7;
-
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "WorkModel");
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = GlobalClass.ini.ReadValue("Setup", "PulseWidth");
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 2).Value = GlobalClass.ini.ReadValue("Setup", "AlarmItems");
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 3).Value = GlobalClass.ini.ReadValue("Setup", "RelayTime");
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 4).Value = GlobalClass.ini.ReadValue("Setup", "AlarmValue");
-                this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 5).Value = GlobalClass.ini.ReadValue("Setup", "Hysteresis");
-                this.fp_DO_Sheet1.RowHeader.Cells.Get(4, 0).Value = GlobalClass.ini.ReadValue("Setup", "DO(SelfPowered)");
-                //報警設置
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "UpperLimit");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = GlobalClass.ini.ReadValue("Setup", "Hysteresis");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(0, 3).Value = GlobalClass.ini.ReadValue("Setup", "LowerLimit");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(0, 4).Value = GlobalClass.ini.ReadValue("Setup", "Hysteresis");
-
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "Value");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 1).Value = GlobalClass.ini.ReadValue("Setup", "Hysteresis");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 2).Value = GlobalClass.ini.ReadValue("Setup", "AlarmEnable");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 3).Value = GlobalClass.ini.ReadValue("Setup", "Value");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 4).Value = GlobalClass.ini.ReadValue("Setup", "Hysteresis");
-                this.fp_alarm_Sheet1.ColumnHeader.Cells.Get(1, 5).Value = GlobalClass.ini.ReadValue("Setup", "AlarmEnable");
-
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "DYBPHD") + "(%)";
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "DLBPHD") + "(%)";
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(26, 0).Value = GlobalClass.ini.ReadValue("Setup", "XIANGX");
-                this.fp_alarm_Sheet1.Cells.Get(35, 4).Value = GlobalClass.ini.ReadValue("Setup", "LYZTSN");
-
-                //反相序报警输出状态
-                comboBoxCellType70.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType70.EditorValue = EditorValue.Index;
-                comboBoxCellType70.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "ZT0BJ"), GlobalClass.ini.ReadValue("Setup", "ZT1BJ") };
-                this.fp_alarm_Sheet1.Cells.Get(39, 0).CellType = this.comboBoxCellType70;
-                this.fp_alarm_Sheet1.Cells.Get(39, 1).CellType = this.comboBoxCellType70;
-                this.fp_alarm_Sheet1.Cells.Get(39, 2).CellType = this.comboBoxCellType70;
-
-                //恢复正序报警输出状态
-                comboBoxCellType10.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType10.EditorValue = EditorValue.Index;
-                comboBoxCellType10.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "HZ0FZ"), GlobalClass.ini.ReadValue("Setup", "FZ0HZ") };
-                this.fp_alarm_Sheet1.Cells.Get(40, 0).CellType = this.comboBoxCellType10;
-
-                //负荷突出锁存报警状态
-                comboBoxCellType14.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType14.EditorValue = EditorValue.Index;
-                comboBoxCellType14.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "FBJ"), GlobalClass.ini.ReadValue("Setup", "HBJ") };
-                this.fp_alarm_Sheet1.Cells[35, 0].CellType = this.comboBoxCellType14;
-                this.fp_alarm_Sheet1.Cells[35, 1].CellType = this.comboBoxCellType14;
-                this.fp_alarm_Sheet1.Cells[35, 2].CellType = this.comboBoxCellType14;
-
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(34, 0).Value = GlobalClass.ini.ReadValue("Setup", "DIFHBJ");
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(35, 0).Value = GlobalClass.ini.ReadValue("Setup", "DIFHBJYXZ");
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(36, 0).Value = GlobalClass.ini.ReadValue("Setup", "DYQX");
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(38, 0).Value = GlobalClass.ini.ReadValue("Setup", "DYFHZBJSN");
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(39, 0).Value = GlobalClass.ini.ReadValue("Setup", "FHZBJYXZ");
-                this.fp_alarm_Sheet1.RowHeader.Cells.Get(40, 0).Value = GlobalClass.ini.ReadValue("Setup", "FHZZTXZ");
-
-                buttonCellType15.ButtonColor2 = SystemColors.ButtonFace;
-                buttonCellType15.Text = GlobalClass.ini.ReadValue("Setup", "FZSSN");
-                this.fp_alarm_Sheet1.Cells.Get(36, 5).CellType = this.buttonCellType15;
-
-                buttonCellType16.ButtonColor2 = SystemColors.ButtonFace;
-                buttonCellType16.Text = GlobalClass.ini.ReadValue("Setup", "SXFZSGN");
-                this.fp_alarm_Sheet1.Cells.Get(37, 5).CellType = this.buttonCellType16;
-
-                //复制参数
-                this.fp_Day_Sheet1.Columns.Get(0).Label = GlobalClass.ini.ReadValue("Setup", "CopyDate"); //复制日期
-                this.fp_Day_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "CopyDay");//复制今日
-                this.fp_Day_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "CopyHour");//复制前小时
-                //日费率
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "TheFirstSetOfDailyRateTable");//日费率第一套
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(0, 2).Value = GlobalClass.ini.ReadValue("Setup", "SecondSetOfDailyRateTable");//日费率第二套
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "TimeInterval");//时间段
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 1).Value = GlobalClass.ini.ReadValue("Setup", "Rate");//费率
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 2).Value = GlobalClass.ini.ReadValue("Setup", "TimeInterval");//时间段
-                this.fp_DayRate_Sheet1.ColumnHeader.Cells.Get(1, 3).Value = GlobalClass.ini.ReadValue("Setup", "Rate");//费率
-                comboBoxCellType25.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType25.EditorValue = EditorValue.Index;
-                comboBoxCellType25.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "Tip"), GlobalClass.ini.ReadValue("Setup", "Peak"), GlobalClass.ini.ReadValue("Setup", "Flat"), GlobalClass.ini.ReadValue("Setup", "Valley") };
-                for (int i = 0; i < 2; i++)
-                    for (int j = 0; j < 12; j++)
-                        this.fp_DayRate_Sheet1.Cells.Get(j, i * 2 + 1).CellType = this.comboBoxCellType25;
-                //月费率
-                comboBoxCellType49.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType49.EditorValue = EditorValue.Index;
-                comboBoxCellType49.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "TheFirstSetOfDailyRateTable"), GlobalClass.ini.ReadValue("Setup", "SecondSetOfDailyRateTable")};
-                for (int i = 0; i < 12; i++)
-                    this.fp_MonthRate_Sheet1.Cells.Get(i, 0).CellType = this.comboBoxCellType49;
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "January");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "February"); ;
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(2, 0).Value = GlobalClass.ini.ReadValue("Setup", "March");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(3, 0).Value = GlobalClass.ini.ReadValue("Setup", "April");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(4, 0).Value = GlobalClass.ini.ReadValue("Setup", "May");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(5, 0).Value = GlobalClass.ini.ReadValue("Setup", "June");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(6, 0).Value = GlobalClass.ini.ReadValue("Setup", "July");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(7, 0).Value = GlobalClass.ini.ReadValue("Setup", "August");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(8, 0).Value = GlobalClass.ini.ReadValue("Setup", "September"); ;
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(9, 0).Value = GlobalClass.ini.ReadValue("Setup", "October");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(10, 0).Value = GlobalClass.ini.ReadValue("Setup", "November");
-                this.fp_MonthRate_Sheet1.RowHeader.Cells.Get(11, 0).Value = GlobalClass.ini.ReadValue("Setup", "December");
-                //其他参数
-                comboBoxCellType1.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType1.EditorValue = EditorValue.Index;
-                comboBoxCellType1.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "AuxiliaryPowerSupply"), GlobalClass.ini.ReadValue("Setup", "SelfPowered") };
-                this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = this.comboBoxCellType1;
-                comboBoxCellType2.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType2.EditorValue = EditorValue.Index;
-                comboBoxCellType2.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "SingleModule"), GlobalClass.ini.ReadValue("Setup", "DualModule") };
-                this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = this.comboBoxCellType2;
-                comboBoxCellType3.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType3.EditorValue = EditorValue.Index;
-                comboBoxCellType3.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "Below100.0A"), GlobalClass.ini.ReadValue("Setup", "100AAndAbove") };
-                this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = this.comboBoxCellType3;
-                comboBoxCellType4.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType4.EditorValue = EditorValue.Index;
-                comboBoxCellType4.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "80mAOutput"), GlobalClass.ini.ReadValue("Setup", "0.333VOutput"), "10/2.5mA", GlobalClass.ini.ReadValue("Setup", "0.333vSCBK"), GlobalClass.ini.ReadValue("Setup", "100mASC") };
-                this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = this.comboBoxCellType4;
-                comboBoxCellType5.ButtonAlign = ButtonAlign.Left;
-                comboBoxCellType5.EditorValue = EditorValue.Index;
-                comboBoxCellType5.Items = new string[] { GlobalClass.ini.ReadValue("Setup", "PulseOutput"), GlobalClass.ini.ReadValue("Setup", "RelayOutputs") };
-                this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = this.comboBoxCellType5;
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).Value = GlobalClass.ini.ReadValue("Setup", "MeterModel");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(1, 0).Value = GlobalClass.ini.ReadValue("Setup", "NumberOfModules");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(2, 0).Value = GlobalClass.ini.ReadValue("Setup", "CurrentSize");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(3, 0).Value = GlobalClass.ini.ReadValue("Setup", "TransformerType");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(4, 0).Value = GlobalClass.ini.ReadValue("Setup", "Pulse/DOSelection");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(5, 0).Value = GlobalClass.ini.ReadValue("Setup", "UpperLimitOfVoltageQualificationRate");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(6, 0).Value = GlobalClass.ini.ReadValue("Setup", "LowerLimitOfVoltageQualificationRate");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(7, 0).Value = GlobalClass.ini.ReadValue("Setup", "UpperLimitOfFrequencyQualificationRate");
-                this.fp_Other_Sheet1.RowHeader.Cells.Get(8, 0).Value = GlobalClass.ini.ReadValue("Setup", "LowerLimitOfFrequencyQualificationRate");
-
-                this.fp_Time.Sheets[0].RowHeader.Cells[0, 0].Text = GlobalClass.ini.ReadValue("Setup", "RTU");
-                ButtonCellType timeUpdateButton = new ButtonCellType();
-                timeUpdateButton.ButtonColor = Color.DarkGray;
-                timeUpdateButton.Text = GlobalClass.ini.ReadValue("Setup", "Update");
-                this.fp_Time.Sheets[0].Cells[0, 1].CellType = timeUpdateButton;
-                ButtonCellType timeSettingButton = new ButtonCellType();
-                timeSettingButton.ButtonColor = Color.DarkGray;
-                timeSettingButton.Text = GlobalClass.ini.ReadValue("Setup", "SystemDateTimeSetting");
-                this.fp_Time.Sheets[0].Cells[1, 0].CellType = timeSettingButton;
-            }
-            catch (Exception et)
-            {
-                MessageBox.Show(et.ToString());
-            }
+            this.components = new System.ComponentModel.Container();
+            FarPoint.Win.Spread.CellType.DateTimeCellType dateTimeCellType27 = new FarPoint.Win.Spread.CellType.DateTimeCellType();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSetup));
+            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType3 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType4 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType1 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType2 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType3 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType4 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType5 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType1 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType2 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType3 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType4 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType6 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType5 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType6 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.NumberCellType numberCellType7 = new FarPoint.Win.Spread.CellType.NumberCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType1 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType2 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType1 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType3 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType4 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType2 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType5 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType6 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType3 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType7 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType8 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType4 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType9 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType10 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType5 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType11 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType12 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType6 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType13 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType14 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType7 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType15 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType16 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType8 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType17 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType18 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType9 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType19 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType20 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType10 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType21 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType22 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType11 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType23 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType24 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType12 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType25 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType26 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType13 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType27 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType28 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType14 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType29 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType30 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType15 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType31 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType32 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType16 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType33 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType34 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType17 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType35 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType36 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType18 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType37 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType38 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType19 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType39 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType40 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType20 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType41 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType42 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType21 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType43 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.TextCellType textCellType44 = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.CheckBoxCellType checkBoxCellType22 = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
+            this.btn_Write = new System.Windows.Forms.Button();
+            this.btn_Read = new System.Windows.Forms.Button();
+            this.tp_Other = new System.Windows.Forms.TabPage();
+            this.fp_Time = new FarPoint.Win.Spread.FpSpread();
+            this.fp_Time_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.fp_Other = new FarPoint.Win.Spread.FpSpread();
+            this.fp_Other_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_alarm = new System.Windows.Forms.TabPage();
+            this.fp_alarm = new FarPoint.Win.Spread.FpSpread();
+            this.fp_alarm_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.RelayTab = new System.Windows.Forms.TabPage();
+            this.fp_DO = new FarPoint.Win.Spread.FpSpread();
+            this.fp_DO_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Demand = new System.Windows.Forms.TabPage();
+            this.label3 = new System.Windows.Forms.Label();
+            this.fp_Damend = new FarPoint.Win.Spread.FpSpread();
+            this.fp_Damend_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Singal = new System.Windows.Forms.TabPage();
+            this.fp_SingalInput = new FarPoint.Win.Spread.FpSpread();
+            this.fp_SingalInput_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Basic = new System.Windows.Forms.TabPage();
+            this.fp_basic = new FarPoint.Win.Spread.FpSpread();
+            this.fp_basic_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Rate = new System.Windows.Forms.TabPage();
+            this.fp_Day = new FarPoint.Win.Spread.FpSpread();
+            this.fp_Day_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tp_DayRate = new System.Windows.Forms.TabPage();
+            this.fp_DayRate = new FarPoint.Win.Spread.FpSpread();
+            this.fp_DayRate_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_MonthRate = new System.Windows.Forms.TabPage();
+            this.fp_MonthRate = new FarPoint.Win.Spread.FpSpread();
+            this.fp_MonthRate_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tc_Setup = new System.Windows.Forms.TabControl();
+            this.timer_AdHocNetwork = new System.Windows.Forms.Timer(this.components);
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tp_M = new System.Windows.Forms.TabPage();
+            this.tp_C = new System.Windows.Forms.TabPage();
+            this.gb_Torterix700C = new System.Windows.Forms.GroupBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.btn_Mread = new System.Windows.Forms.Button();
+            this.btn_Mwrite = new System.Windows.Forms.Button();
+            this.fpSpread1 = new FarPoint.Win.Spread.FpSpread();
+            this.sheetView1 = new FarPoint.Win.Spread.SheetView();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.mtxt_XLH = new TextBoxOnlyIntOrLetter.MaskedTextBox();
+            this.lbl_SN = new System.Windows.Forms.Label();
+            this.lbl_AddressM = new System.Windows.Forms.Label();
+            this.nud_SN = new System.Windows.Forms.NumericUpDown();
+            this.lbl_XLH = new System.Windows.Forms.Label();
+            this.btn_ManualNetworking = new System.Windows.Forms.Button();
+            this.nud_AddressM = new System.Windows.Forms.NumericUpDown();
+            this.fpSystem_C = new FarPoint.Win.Spread.FpSpread();
+            this.fpSystem_C_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.btn_AdHocNetwork = new System.Windows.Forms.Button();
+            this.fpModules = new FarPoint.Win.Spread.FpSpread();
+            this.fpModules_Sheet1 = new FarPoint.Win.Spread.SheetView();
+            this.tp_Other.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Time_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Other)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Other_Sheet1)).BeginInit();
+            this.tp_alarm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_alarm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_alarm_Sheet1)).BeginInit();
+            this.RelayTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_DO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_DO_Sheet1)).BeginInit();
+            this.tp_Demand.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Damend)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Damend_Sheet1)).BeginInit();
+            this.tp_Singal.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_SingalInput)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_SingalInput_Sheet1)).BeginInit();
+            this.tp_Basic.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_basic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_basic_Sheet1)).BeginInit();
+            this.tp_Rate.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_Day_Sheet1)).BeginInit();
+            this.tabControl2.SuspendLayout();
+            this.tp_DayRate.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_DayRate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_DayRate_Sheet1)).BeginInit();
+            this.tp_MonthRate.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_MonthRate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fp_MonthRate_Sheet1)).BeginInit();
+            this.tc_Setup.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tp_M.SuspendLayout();
+            this.tp_C.SuspendLayout();
+            this.gb_Torterix700C.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSpread1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sheetView1)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_SN)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_AddressM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSystem_C)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpSystem_C_Sheet1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpModules)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fpModules_Sheet1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btn_Write
+            // 
+            this.btn_Write.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Write.ForeColor = System.Drawing.Color.Black;
+            this.btn_Write.Location = new System.Drawing.Point(957, 31);
+            this.btn_Write.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.btn_Write.Name = "btn_Write";
+            this.btn_Write.Size = new System.Drawing.Size(105, 38);
+            this.btn_Write.TabIndex = 88;
+            this.btn_Write.Text = "下载";
+            this.btn_Write.UseVisualStyleBackColor = true;
+            this.btn_Write.Click += new System.EventHandler(this.btn_Write_Click);
+            // 
+            // btn_Read
+            // 
+            this.btn_Read.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Read.ForeColor = System.Drawing.Color.Black;
+            this.btn_Read.Location = new System.Drawing.Point(812, 31);
+            this.btn_Read.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.btn_Read.Name = "btn_Read";
+            this.btn_Read.Size = new System.Drawing.Size(105, 38);
+            this.btn_Read.TabIndex = 89;
+            this.btn_Read.Text = "上传";
+            this.btn_Read.UseVisualStyleBackColor = true;
+            this.btn_Read.Click += new System.EventHandler(this.btn_Read_Click);
+            // 
+            // tp_Other
+            // 
+            this.tp_Other.Controls.Add(this.fp_Time);
+            this.tp_Other.Controls.Add(this.fp_Other);
+            this.tp_Other.Location = new System.Drawing.Point(4, 22);
+            this.tp_Other.Name = "tp_Other";
+            this.tp_Other.Padding = new System.Windows.Forms.Padding(3);
+            this.tp_Other.Size = new System.Drawing.Size(1014, 579);
+            this.tp_Other.TabIndex = 8;
+            this.tp_Other.Text = "其他参数";
+            this.tp_Other.UseVisualStyleBackColor = true;
+            // 
+            // fp_Time
+            // 
+            this.fp_Time.AccessibleDescription = "fp_Time, Sheet1, Row 0, Column 0, 2000-01-01 00:00:00";
+            this.fp_Time.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fp_Time.Location = new System.Drawing.Point(26, 263);
+            this.fp_Time.Name = "fp_Time";
+            this.fp_Time.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
+            this.fp_Time_Sheet1});
+            this.fp_Time.Size = new System.Drawing.Size(343, 46);
+            this.fp_Time.TabIndex = 4;
+            this.fp_Time.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fp_Time.ButtonClicked += new FarPoint.Win.Spread.EditorNotifyEventHandler(this.fp_Time_ButtonClicked);
+            // 
+            // fp_Time_Sheet1
+            // 
+            this.fp_Time_Sheet1.Reset();
+            this.fp_Time_Sheet1.SheetName = "Sheet1";
+            this.fp_Time_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
+            this.fp_Time_Sheet1.ColumnCount = 2;
+            this.fp_Time_Sheet1.RowCount = 2;
+            dateTimeCellType27.Calendar = ((System.Globalization.Calendar)(resources.GetObject("dateTimeCellType27.Calendar")));
+            dateTimeCellType27.CalendarShowSurroundingDays = true;
+            dateTimeCellType27.CalendarSurroundingDaysColor = System.Drawing.SystemColors.GrayText;
+            dateTimeCellType27.DateDefault = new System.DateTime(2015, 4, 24, 14, 59, 0, 0);
+            dateTimeCellType27.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
+            dateTimeCellType27.DropDownButton = true;
+            dateTimeCellType27.MaximumTime = System.TimeSpan.Parse("23:59:59.9999999");
+            dateTimeCellType27.TimeDefault = new System.DateTime(2015, 4, 24, 14, 59, 0, 0);
+            dateTimeCellType27.UserDefinedFormat = "yyyy-MM-dd HH:mm:ss";
+            dateTimeCellType27.WordWrap = true;
+            this.fp_Time_Sheet1.Cells.Get(0, 0).CellType = dateTimeCellType27;
+            this.fp_Time_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Time_Sheet1.Cells.Get(0, 0).NoteStyle = FarPoint.Win.Spread.NoteStyle.StickyNote;
+            this.fp_Time_Sheet1.Cells.Get(0, 0).Value = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
+            this.fp_Time_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            buttonCellType3.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
+            buttonCellType3.Text = "更新";
+            this.fp_Time_Sheet1.Cells.Get(0, 1).CellType = buttonCellType3;
+            buttonCellType4.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
+            buttonCellType4.Text = "与PC时间同步";
+            this.fp_Time_Sheet1.Cells.Get(1, 0).CellType = buttonCellType4;
+            this.fp_Time_Sheet1.Cells.Get(1, 0).ColumnSpan = 2;
+            this.fp_Time_Sheet1.ColumnHeader.Visible = false;
+            this.fp_Time_Sheet1.Columns.Get(0).Width = 184F;
+            this.fp_Time_Sheet1.Columns.Get(1).Width = 57F;
+            this.fp_Time_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Time_Sheet1.RowHeader.Cells.Get(0, 0).RowSpan = 2;
+            this.fp_Time_Sheet1.RowHeader.Cells.Get(0, 0).Value = "时间";
+            this.fp_Time_Sheet1.RowHeader.Columns.Default.Resizable = false;
+            this.fp_Time_Sheet1.RowHeader.Columns.Get(0).Width = 98F;
+            this.fp_Time_Sheet1.Rows.Get(0).Height = 22F;
+            this.fp_Time_Sheet1.Rows.Get(0).Label = "时间";
+            this.fp_Time_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
+            // 
+            // fp_Other
+            // 
+            this.fp_Other.AccessibleDescription = "fp_Other, Sheet1, Row 0, Column 0, ";
+            this.fp_Other.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            this.fp_Other.Location = new System.Drawing.Point(26, 28);
+            this.fp_Other.Name = "fp_Other";
+            this.fp_Other.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
+            this.fp_Other_Sheet1});
+            this.fp_Other.Size = new System.Drawing.Size(477, 200);
+            this.fp_Other.TabIndex = 2;
+            this.fp_Other.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
+            // 
+            // fp_Other_Sheet1
+            // 
+            this.fp_Other_Sheet1.Reset();
+            this.fp_Other_Sheet1.SheetName = "Sheet1";
+            this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
+            this.fp_Other_Sheet1.ColumnCount = 1;
+            this.fp_Other_Sheet1.RowCount = 9;
+            comboBoxCellType1.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType1.Items = new string[] {
+        "辅助电源",
+        "自供电"};
+            this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = comboBoxCellType1;
+            this.fp_Other_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(0, 0).Value = -1;
+            this.fp_Other_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType2.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType2.Items = new string[] {
+        "单模块",
+        "双模块"};
+            this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = comboBoxCellType2;
+            this.fp_Other_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(1, 0).Locked = false;
+            this.fp_Other_Sheet1.Cells.Get(1, 0).Value = -1;
+            this.fp_Other_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType3.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType3.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType3.Items = new string[] {
+        "100.0A以下",
+        "100A及以上"};
+            this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = comboBoxCellType3;
+            this.fp_Other_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType4.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType4.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType4.Items = new string[] {
+        "80mA输出",
+        "0.333V输出",
+        "10/2.5mA"};
+            this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = comboBoxCellType4;
+            this.fp_Other_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(3, 0).Value = -1;
+            this.fp_Other_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            comboBoxCellType5.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType5.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType5.Items = new string[] {
+        "脉冲输出",
+        "继电器输出"};
+            this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = comboBoxCellType5;
+            this.fp_Other_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(4, 0).Value = -1;
+            this.fp_Other_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType1.DecimalPlaces = 1;
+            numberCellType1.MaximumValue = 660D;
+            numberCellType1.MinimumValue = 0D;
+            numberCellType1.SpinButton = true;
+            this.fp_Other_Sheet1.Cells.Get(5, 0).CellType = numberCellType1;
+            this.fp_Other_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType2.DecimalPlaces = 1;
+            numberCellType2.MaximumValue = 660D;
+            numberCellType2.MinimumValue = 0D;
+            numberCellType2.SpinButton = true;
+            this.fp_Other_Sheet1.Cells.Get(6, 0).CellType = numberCellType2;
+            this.fp_Other_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType3.DecimalPlaces = 2;
+            numberCellType3.MaximumValue = 65D;
+            numberCellType3.MinimumValue = 45D;
+            numberCellType3.SpinButton = true;
+            this.fp_Other_Sheet1.Cells.Get(7, 0).CellType = numberCellType3;
+            this.fp_Other_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            numberCellType4.DecimalPlaces = 2;
+            numberCellType4.MaximumValue = 65D;
+            numberCellType4.MinimumValue = 45D;
+            numberCellType4.SpinButton = true;
+            this.fp_Other_Sheet1.Cells.Get(8, 0).CellType = numberCellType4;
+            this.fp_Other_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_Other_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = " ";
+            this.fp_Other_Sheet1.ColumnHeader.Visible = false;
+            this.fp_Other_Sheet1.Columns.Get(0).Label = " ";
+            this.fp_Other_Sheet1.Columns.Get(0).Width = 170F;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).Value = "仪表型号";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(1, 0).Value = "模块数量";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(2, 0).Value = "电流大小";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(3, 0).Value = "互感器类型";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(4, 0).Value = "脉冲/DO选择";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(5, 0).Value = "电压合格率上限(0-660.0V)";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(6, 0).Value = "电压合格率下限(0-660.0V)";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(7, 0).Value = "频率合格率上限(45.00-65.00Hz)";
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_Other_Sheet1.RowHeader.Cells.Get(8, 0).Value = "频率合格率下限(45.00-65.00Hz)";
+            this.fp_Other_Sheet1.RowHeader.Columns.Default.Resizable = false;
+            this.fp_Other_Sheet1.RowHeader.Columns.Get(0).Width = 303F;
+            this.fp_Other_Sheet1.Rows.Get(0).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(0).Label = "仪表型号";
+            this.fp_Other_Sheet1.Rows.Get(1).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(1).Label = "模块数量";
+            comboBoxCellType6.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCellType6.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCellType6.Items = new string[] {
+        "100.0A以下",
+        "100A及以上"};
+            this.fp_Other_Sheet1.Rows.Get(2).CellType = comboBoxCellType6;
+            this.fp_Other_Sheet1.Rows.Get(2).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(2).Label = "电流大小";
+            this.fp_Other_Sheet1.Rows.Get(3).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(3).Label = "互感器类型";
+            numberCellType5.DecimalPlaces = 0;
+            numberCellType5.MaximumValue = 9999999D;
+            numberCellType5.MinimumValue = 1D;
+            numberCellType5.SpinButton = true;
+            this.fp_Other_Sheet1.Rows.Get(5).CellType = numberCellType5;
+            this.fp_Other_Sheet1.Rows.Get(5).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(5).Label = "电压合格率上限(0-660.0V)";
+            this.fp_Other_Sheet1.Rows.Get(6).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(6).Label = "电压合格率下限(0-660.0V)";
+            numberCellType6.DecimalPlaces = 0;
+            numberCellType6.MaximumValue = 9999999D;
+            numberCellType6.MinimumValue = 1D;
+            numberCellType6.SpinButton = true;
+            this.fp_Other_Sheet1.Rows.Get(7).CellType = numberCellType6;
+            this.fp_Other_Sheet1.Rows.Get(7).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(7).Label = "频率合格率上限(45.00-65.00Hz)";
+            numberCellType7.DecimalPlaces = 0;
+            numberCellType7.MaximumValue = 9999999D;
+            numberCellType7.MinimumValue = 1D;
+            numberCellType7.SpinButton = true;
+            this.fp_Other_Sheet1.Rows.Get(8).CellType = numberCellType7;
+            this.fp_Other_Sheet1.Rows.Get(8).Height = 22F;
+            this.fp_Other_Sheet1.Rows.Get(8).Label = "频率合格率下限(45.00-65.00Hz)";
+            this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
+            // 
+            // tp_alarm
+            // 
+            this.tp_alarm.Controls.Add(this.fp_alarm);
+            this.tp_alarm.Location = new System.Drawing.Point(4, 22);
+            this.tp_alarm.Name = "tp_alarm";
+            this.tp_alarm.Padding = new System.Windows.Forms.Padding(3);
+            this.tp_alarm.Size = new System.Drawing.Size(1230, 579);
+            this.tp_alarm.TabIndex = 6;
+            this.tp_alarm.Text = "报警设置";
+            this.tp_alarm.UseVisualStyleBackColor = true;
+            // 
+            // fp_alarm
+            // 
+            this.fp_alarm.AccessibleDescription = "fp_alarm, Sheet1, Row 0, Column 0, ";
+            this.fp_alarm.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
+            this.fp_alarm.Location = new System.Drawing.Point(6, 5);
+            this.fp_alarm.Name = "fp_alarm";
+            this.fp_alarm.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
+            this.fp_alarm_Sheet1});
+            this.fp_alarm.Size = new System.Drawing.Size(1217, 570);
+            this.fp_alarm.TabIndex = 2;
+            this.fp_alarm.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
+            this.fp_alarm.ButtonClicked += new FarPoint.Win.Spread.EditorNotifyEventHandler(this.fp_alarm_ButtonClicked);
+            // 
+            // fp_alarm_Sheet1
+            // 
+            this.fp_alarm_Sheet1.Reset();
+            this.fp_alarm_Sheet1.SheetName = "Sheet1";
+            this.fp_alarm_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
+            this.fp_alarm_Sheet1.ColumnCount = 6;
+            this.fp_alarm_Sheet1.ColumnHeader.RowCount = 2;
+            this.fp_alarm_Sheet1.RowCount = 41;
+            this.fp_alarm_Sheet1.Cells.Get(0, 0).CellType = textCellType1;
+            this.fp_alarm_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(0, 1).CellType = textCellType2;
+            this.fp_alarm_Sheet1.Cells.Get(0, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(0, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(0, 2).CellType = checkBoxCellType1;
+            this.fp_alarm_Sheet1.Cells.Get(0, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(0, 3).CellType = textCellType3;
+            this.fp_alarm_Sheet1.Cells.Get(0, 3).ColumnSpan = 3;
+            this.fp_alarm_Sheet1.Cells.Get(0, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(0, 3).Value = "--";
+            this.fp_alarm_Sheet1.Cells.Get(0, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(0, 4).CellType = textCellType4;
+            this.fp_alarm_Sheet1.Cells.Get(0, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(0, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(0, 5).CellType = checkBoxCellType2;
+            this.fp_alarm_Sheet1.Cells.Get(0, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(1, 0).CellType = textCellType5;
+            this.fp_alarm_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(1, 1).CellType = textCellType6;
+            this.fp_alarm_Sheet1.Cells.Get(1, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(1, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(1, 2).CellType = checkBoxCellType3;
+            this.fp_alarm_Sheet1.Cells.Get(1, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(1, 3).CellType = textCellType7;
+            this.fp_alarm_Sheet1.Cells.Get(1, 3).ColumnSpan = 3;
+            this.fp_alarm_Sheet1.Cells.Get(1, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(1, 3).Value = "--";
+            this.fp_alarm_Sheet1.Cells.Get(1, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(1, 4).CellType = textCellType8;
+            this.fp_alarm_Sheet1.Cells.Get(1, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(1, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(1, 5).CellType = checkBoxCellType4;
+            this.fp_alarm_Sheet1.Cells.Get(1, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(2, 0).CellType = textCellType9;
+            this.fp_alarm_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(2, 1).CellType = textCellType10;
+            this.fp_alarm_Sheet1.Cells.Get(2, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(2, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(2, 2).CellType = checkBoxCellType5;
+            this.fp_alarm_Sheet1.Cells.Get(2, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(2, 3).CellType = textCellType11;
+            this.fp_alarm_Sheet1.Cells.Get(2, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(2, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(2, 4).CellType = textCellType12;
+            this.fp_alarm_Sheet1.Cells.Get(2, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(2, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(2, 5).CellType = checkBoxCellType6;
+            this.fp_alarm_Sheet1.Cells.Get(2, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(2, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(2, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 0).CellType = textCellType13;
+            this.fp_alarm_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 1).CellType = textCellType14;
+            this.fp_alarm_Sheet1.Cells.Get(3, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(3, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 2).CellType = checkBoxCellType7;
+            this.fp_alarm_Sheet1.Cells.Get(3, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(3, 3).CellType = textCellType15;
+            this.fp_alarm_Sheet1.Cells.Get(3, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(3, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 4).CellType = textCellType16;
+            this.fp_alarm_Sheet1.Cells.Get(3, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(3, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 5).CellType = checkBoxCellType8;
+            this.fp_alarm_Sheet1.Cells.Get(3, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(3, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(3, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 0).CellType = textCellType17;
+            this.fp_alarm_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 1).CellType = textCellType18;
+            this.fp_alarm_Sheet1.Cells.Get(4, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(4, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 2).CellType = checkBoxCellType9;
+            this.fp_alarm_Sheet1.Cells.Get(4, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(4, 3).CellType = textCellType19;
+            this.fp_alarm_Sheet1.Cells.Get(4, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(4, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 4).CellType = textCellType20;
+            this.fp_alarm_Sheet1.Cells.Get(4, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(4, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 5).CellType = checkBoxCellType10;
+            this.fp_alarm_Sheet1.Cells.Get(4, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(4, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(4, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 0).CellType = textCellType21;
+            this.fp_alarm_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 1).CellType = textCellType22;
+            this.fp_alarm_Sheet1.Cells.Get(5, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(5, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 2).CellType = checkBoxCellType11;
+            this.fp_alarm_Sheet1.Cells.Get(5, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(5, 3).CellType = textCellType23;
+            this.fp_alarm_Sheet1.Cells.Get(5, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(5, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 4).CellType = textCellType24;
+            this.fp_alarm_Sheet1.Cells.Get(5, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(5, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 5).CellType = checkBoxCellType12;
+            this.fp_alarm_Sheet1.Cells.Get(5, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(5, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(5, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 0).CellType = textCellType25;
+            this.fp_alarm_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 1).CellType = textCellType26;
+            this.fp_alarm_Sheet1.Cells.Get(6, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(6, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 2).CellType = checkBoxCellType13;
+            this.fp_alarm_Sheet1.Cells.Get(6, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(6, 3).CellType = textCellType27;
+            this.fp_alarm_Sheet1.Cells.Get(6, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(6, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 4).CellType = textCellType28;
+            this.fp_alarm_Sheet1.Cells.Get(6, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(6, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 5).CellType = checkBoxCellType14;
+            this.fp_alarm_Sheet1.Cells.Get(6, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(6, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(6, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 0).CellType = textCellType29;
+            this.fp_alarm_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 1).CellType = textCellType30;
+            this.fp_alarm_Sheet1.Cells.Get(7, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(7, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 2).CellType = checkBoxCellType15;
+            this.fp_alarm_Sheet1.Cells.Get(7, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(7, 3).CellType = textCellType31;
+            this.fp_alarm_Sheet1.Cells.Get(7, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(7, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 4).CellType = textCellType32;
+            this.fp_alarm_Sheet1.Cells.Get(7, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(7, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 5).CellType = checkBoxCellType16;
+            this.fp_alarm_Sheet1.Cells.Get(7, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(7, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(7, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 0).CellType = textCellType33;
+            this.fp_alarm_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 1).CellType = textCellType34;
+            this.fp_alarm_Sheet1.Cells.Get(8, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(8, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 2).CellType = checkBoxCellType17;
+            this.fp_alarm_Sheet1.Cells.Get(8, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(8, 3).CellType = textCellType35;
+            this.fp_alarm_Sheet1.Cells.Get(8, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(8, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 4).CellType = textCellType36;
+            this.fp_alarm_Sheet1.Cells.Get(8, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(8, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 5).CellType = checkBoxCellType18;
+            this.fp_alarm_Sheet1.Cells.Get(8, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(8, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(8, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 0).CellType = textCellType37;
+            this.fp_alarm_Sheet1.Cells.Get(9, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(9, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 1).CellType = textCellType38;
+            this.fp_alarm_Sheet1.Cells.Get(9, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(9, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 2).CellType = checkBoxCellType19;
+            this.fp_alarm_Sheet1.Cells.Get(9, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(9, 3).CellType = textCellType39;
+            this.fp_alarm_Sheet1.Cells.Get(9, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(9, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 4).CellType = textCellType40;
+            this.fp_alarm_Sheet1.Cells.Get(9, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(9, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 5).CellType = checkBoxCellType20;
+            this.fp_alarm_Sheet1.Cells.Get(9, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(9, 5).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(9, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(10, 0).CellType = textCellType41;
+            this.fp_alarm_Sheet1.Cells.Get(10, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(10, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(10, 1).CellType = textCellType42;
+            this.fp_alarm_Sheet1.Cells.Get(10, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(10, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(10, 2).CellType = checkBoxCellType21;
+            this.fp_alarm_Sheet1.Cells.Get(10, 2).Value = false;
+            this.fp_alarm_Sheet1.Cells.Get(10, 3).CellType = textCellType43;
+            this.fp_alarm_Sheet1.Cells.Get(10, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(10, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(10, 4).CellType = textCellType44;
+            this.fp_alarm_Sheet1.Cells.Get(10, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
+            this.fp_alarm_Sheet1.Cells.Get(10, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
+            this.fp_alarm_Sheet1.Cells.Get(10, 5).CellType = checkBoxCellType22;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
         }
+
         #endregion
     }
 }
