@@ -31,39 +31,39 @@ namespace ZalteVio
                     switch (tabControl1.SelectedTab.Name)
                     {
                         case "tp_electricty":
-                            float[] fireCode1 = new float[52];
+                            float[] values_electricty = new float[52];
 
                             for (int i = 0; i < 52; i++)
                             {
                                 // Each float takes 4 bytes at offset i * 4. 52 floats need
                                 // val_electricty to hold at least 208 bytes.
-                                fireCode1[i] = BaseData.BaseData.ByteToFloatInverse(val_electricty, i * 4);
+                                values_electricty[i] = BaseData.BaseData.ByteToFloatInverse(val_electricty, i * 4);
                             }
                             for (int i = 0; i < 3; i++)
                             {
                                 // Rows 0 and 1 take three values each, from floats 0 to 2 and 3 to
                                 // 5.
-                                fp_Measuring.Sheets[0].Cells[0, i].Value = fireCode1[i].ToString("f1");
-                                fp_Measuring.Sheets[0].Cells[1, i].Value = fireCode1[i + 3].ToString("f1");
+                                fp_Measuring.Sheets[0].Cells[0, i].Value = values_electricty[i].ToString("f1");
+                                fp_Measuring.Sheets[0].Cells[1, i].Value = values_electricty[i + 3].ToString("f1");
                             }
                             for (int i = 0; i < 4; i++)
                             {
                                 // Rows 2 to 6 take four values each, from consecutive blocks of
                                 // four starting at float 6. For example, row 4 column 1 is float
                                 // 15.
-                                fp_Measuring.Sheets[0].Cells[2, i].Value = fireCode1[i + 6].ToString("f3");
-                                fp_Measuring.Sheets[0].Cells[3, i].Value = fireCode1[i + 10].ToString("f3");
-                                fp_Measuring.Sheets[0].Cells[4, i].Value = fireCode1[i + 14].ToString("f3");
-                                fp_Measuring.Sheets[0].Cells[5, i].Value = fireCode1[i + 18].ToString("f3");
-                                fp_Measuring.Sheets[0].Cells[6, i].Value = fireCode1[i + 22].ToString("f3");
+                                fp_Measuring.Sheets[0].Cells[2, i].Value = values_electricty[i + 6].ToString("f3");
+                                fp_Measuring.Sheets[0].Cells[3, i].Value = values_electricty[i + 10].ToString("f3");
+                                fp_Measuring.Sheets[0].Cells[4, i].Value = values_electricty[i + 14].ToString("f3");
+                                fp_Measuring.Sheets[0].Cells[5, i].Value = values_electricty[i + 18].ToString("f3");
+                                fp_Measuring.Sheets[0].Cells[6, i].Value = values_electricty[i + 22].ToString("f3");
                             }
-                            fp_Measuring.Sheets[0].Cells[7, 0].Value = fireCode1[26].ToString("f2");
+                            fp_Measuring.Sheets[0].Cells[7, 0].Value = values_electricty[26].ToString("f2");
                             // Only row 3, floats 10 to 13, is coloured. A negative value is red,
                             // and anything else is reset to black so an earlier red cell does not
                             // stay red.
                             for (int i = 0; i < 4; i++)
                             {
-                                if (fireCode1[i + 10] < 0)
+                                if (values_electricty[i + 10] < 0)
                                     fp_Measuring.Sheets[0].Cells[3, i].ForeColor = Color.Red;
                                 else
                                     fp_Measuring.Sheets[0].Cells[3, i].ForeColor = Color.Black;
@@ -71,14 +71,14 @@ namespace ZalteVio
 
                             // The label shows while at least one of the four row-3 values is
                             // negative. It hides again as soon as none are.
-                            if (fireCode1[10] < 0 || fireCode1[11] < 0 || fireCode1[12] < 0 || fireCode1[13] < 0)
+                            if (values_electricty[10] < 0 || values_electricty[11] < 0 || values_electricty[12] < 0 || values_electricty[13] < 0)
                                 label1.Visible = true;
                             else
                                 label1.Visible = false;
                             break;
 
                         case "tp_Module":
-                            modelgo = true;
+                            moduleFitted = true;
                             // Only type codes 1 to 5, 7 and 9 to 12 count as a fitted module. The
                             // shown name is "F" followed by the code minus one, so code 3 shows
                             // "F2". Any other code shows the "NoModule" text and skips the detail
@@ -101,24 +101,24 @@ namespace ZalteVio
                             else
                             {
                                 fp_Model.Sheets[0].Cells[0, 0].Value = GlobalClass.ini.ReadValue("Measuring", "NoModule");
-                                modelgo = false;
+                                moduleFitted = false;
 
                             }
-                            byte[] val_Module123 = new byte[32];
-                            if (modelgo == true)
+                            byte[] val_ModuleText = new byte[32];
+                            if (moduleFitted == true)
                             {
                                 // This swaps the two bytes of each 16-bit word before decoding.
                                 // For example, stored bytes 'B','A' become "AB". All 32 bytes of
                                 // val_Module are read.
                                 for (int k = 0; k < 16; k++)
                                 {
-                                    val_Module123[k * 2] = val_Module[k * 2 + 1];
-                                    val_Module123[k * 2 + 1] = val_Module[k * 2];
+                                    val_ModuleText[k * 2] = val_Module[k * 2 + 1];
+                                    val_ModuleText[k * 2 + 1] = val_Module[k * 2];
                                 }
                                 // Byte 5 is overwritten with a dot after the swap. After that, NUL
                                 // characters and spaces are removed from the decoded text.
-                                val_Module123[5] = (byte)'.';
-                                fp_Model.Sheets[0].Cells[1, 0].Value = Encoding.Default.GetString(val_Module123, 0, 32).Replace("\0", "").Replace(" ", "");
+                                val_ModuleText[5] = (byte)'.';
+                                fp_Model.Sheets[0].Cells[1, 0].Value = Encoding.Default.GetString(val_ModuleText, 0, 32).Replace("\0", "").Replace(" ", "");
                                 // Row 1 columns 0 to 5 are cleared first because most module cases
                                 // refill only columns 0 to 3. Columns 4 and 5 get values only for
                                 // code 12, or "--" for code 1. Otherwise they stay blank.
@@ -298,21 +298,21 @@ namespace ZalteVio
                             }
                             break;
                         case "tp_Extremum":
-                            float[] fireCode2 = new float[120];
+                            float[] values_Extremum = new float[120];
                             // 120 floats are read, so val_Extremum must hold at least 480 bytes.
                             for (int i = 0; i < 120; i++)
                             {
-                                fireCode2[i] = BaseData.BaseData.ByteToFloatInverse(val_Extremum, i * 4);
+                                values_Extremum[i] = BaseData.BaseData.ByteToFloatInverse(val_Extremum, i * 4);
                             }
                             for (int i = 0; i < 4; i++)
                             {
                                 for (int z = 0; z < 2; z++)
                                 {
                                     for (int j = 0; j < 6; j++)
-                                        fp_Extremum.Sheets[0].Cells[j, i * 2 + z].Value = fireCode2[z * 15 + i * 30 + j].ToString("f1");
+                                        fp_Extremum.Sheets[0].Cells[j, i * 2 + z].Value = values_Extremum[z * 15 + i * 30 + j].ToString("f1");
                                     for (int j = 6; j < 14; j++)
-                                        fp_Extremum.Sheets[0].Cells[j, i * 2 + z].Value = fireCode2[z * 15 + i * 30 + j].ToString("f3");
-                                    fp_Extremum.Sheets[0].Cells[14, i * 2 + z].Value = fireCode2[z * 15 + i * 30 + 14].ToString("f2");
+                                        fp_Extremum.Sheets[0].Cells[j, i * 2 + z].Value = values_Extremum[z * 15 + i * 30 + j].ToString("f3");
+                                    fp_Extremum.Sheets[0].Cells[14, i * 2 + z].Value = values_Extremum[z * 15 + i * 30 + 14].ToString("f2");
                                 }
                             }
                             break;
@@ -331,72 +331,72 @@ namespace ZalteVio
                                 // both grids every time. Any other sub-tab leaves the energy grids
                                 // unchanged.
                                 case "tp_Quadrant":
-                                    float[] fireCode3 = new float[25];
+                                    float[] values_Energy = new float[25];
                                     for (int i = 0; i < 25; i++)
                                     {
-                                        fireCode3[i] = BaseData.BaseData.ByteToFloatInverse(val_Energy, i * 4);
+                                        values_Energy[i] = BaseData.BaseData.ByteToFloatInverse(val_Energy, i * 4);
                                     }
                                     for (int i = 0; i < 4; i++)
                                         fpQuadrant.Sheets[0].Cells[i, 0].Value = BaseData.BaseData.ByteToFloatInverse(val_Quadrant, (5 + i) * 4).ToString("f3");
 
                                     for (int i = 0; i < 4; i++)
-                                        fpPhaseEnergy.Sheets[0].Cells[i, 3].Value = fireCode3[i].ToString("f3");
-                                    fpPhaseEnergy.Sheets[0].Cells[4, 0].Value = fireCode3[4].ToString("f3");
+                                        fpPhaseEnergy.Sheets[0].Cells[i, 3].Value = values_Energy[i].ToString("f3");
+                                    fpPhaseEnergy.Sheets[0].Cells[4, 0].Value = values_Energy[4].ToString("f3");
                                     for (int i = 0; i < 4; i++)
-                                        fpPhaseEnergy.Sheets[0].Cells[5 + i, 0].Value = fireCode3[9 + i].ToString("f3");
+                                        fpPhaseEnergy.Sheets[0].Cells[5 + i, 0].Value = values_Energy[9 + i].ToString("f3");
                                     for (int i = 0; i < 4; i++)
                                         for (int j = 0; j < 3; j++)
-                                            fpPhaseEnergy.Sheets[0].Cells[i, j].Value = fireCode3[13 + i * 3 + j].ToString("f3");
+                                            fpPhaseEnergy.Sheets[0].Cells[i, j].Value = values_Energy[13 + i * 3 + j].ToString("f3");
 
                                     break;
                             }
                             break;
                         case "tp_Demand":
-                            float[] fireCode4 = new float[36];
+                            float[] values_Demand = new float[36];
                             for (int i = 0; i < 36; i++)
                             {
-                                fireCode4[i] = BaseData.BaseData.ByteToFloatInverse(val_Demand, i * 4);
+                                values_Demand[i] = BaseData.BaseData.ByteToFloatInverse(val_Demand, i * 4);
                             }
                             for (int i = 0; i < 6; i++)
                                 for (int j = 0; j < 6; j++)
-                                    fp_Demand.Sheets[0].Cells[j, i].Value = fireCode4[i * 6 + j].ToString("f3");
+                                    fp_Demand.Sheets[0].Cells[j, i].Value = values_Demand[i * 6 + j].ToString("f3");
                             break;
                         case "tp_PowerQuality":
                             // The float count comes from the buffer length, and any bytes past the
                             // last multiple of four are ignored. The indices read below go up to
                             // 36, so at least 148 bytes are needed.
-                            float[] fireCode5 = new float[val_PowerQuality.Length / 4];
-                            for (int i = 0; i < fireCode5.Length; i++)
+                            float[] values_PowerQuality = new float[val_PowerQuality.Length / 4];
+                            for (int i = 0; i < values_PowerQuality.Length; i++)
                             {
-                                fireCode5[i] = BaseData.BaseData.ByteToFloatInverse(val_PowerQuality, i * 4);
+                                values_PowerQuality[i] = BaseData.BaseData.ByteToFloatInverse(val_PowerQuality, i * 4);
                             }
                             for (int i = 0; i < 3; i++)
                             {
-                                HarmonicSummarySheet.Sheets[0].Cells[19 + i, 1].Value = fireCode5[i].ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[19 + i, 2].Value = fireCode5[i + 4].ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[19 + i, 1].Value = values_PowerQuality[i].ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[19 + i, 2].Value = values_PowerQuality[i + 4].ToString("f1");
                             }
-                            HarmonicSummarySheet.Sheets[0].Cells[22, 1].Value = fireCode5[3].ToString("f2");
-                            HarmonicSummarySheet.Sheets[0].Cells[22, 2].Value = fireCode5[7].ToString("f2");
+                            HarmonicSummarySheet.Sheets[0].Cells[22, 1].Value = values_PowerQuality[3].ToString("f2");
+                            HarmonicSummarySheet.Sheets[0].Cells[22, 2].Value = values_PowerQuality[7].ToString("f2");
                             for (int i = 0; i < 2; i++)
-                                HarmonicSummarySheet.Sheets[0].Cells[14, 1 + i].Value = fireCode5[8 + i].ToString("f1");
-                            HarmonicSummarySheet.Sheets[0].Cells[14, 3].Value = fireCode5[10].ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[14, 1 + i].Value = values_PowerQuality[8 + i].ToString("f1");
+                            HarmonicSummarySheet.Sheets[0].Cells[14, 3].Value = values_PowerQuality[10].ToString("f3");
                             for (int i = 0; i < 3; i++)
-                                HarmonicSummarySheet.Sheets[0].Cells[16, 1 + i].Value = fireCode5[11 + i].ToString("f3");
-                            for (int i = 0; i < 3; i++)
-                            {
-                                HarmonicSummarySheet.Sheets[0].Cells[0, 1 + i].Value = fireCode5[14 + i].ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[1, 1 + i].Value = fireCode5[17 + i].ToString("f3");
-                            }
-                            HarmonicSummarySheet.Sheets[0].Cells[28, 1].Value = fireCode5[20].ToString("f2");
+                                HarmonicSummarySheet.Sheets[0].Cells[16, 1 + i].Value = values_PowerQuality[11 + i].ToString("f3");
                             for (int i = 0; i < 3; i++)
                             {
-                                HarmonicSummarySheet.Sheets[0].Cells[2, 1 + i].Value = fireCode5[21 + i].ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[4, 1 + i].Value = fireCode5[24 + i].ToString("f3");
-                                HarmonicSummarySheet.Sheets[0].Cells[3, 1 + i].Value = fireCode5[27 + i].ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[5, 1 + i].Value = fireCode5[30 + i].ToString("f3");
-                                HarmonicSummarySheet.Sheets[0].Cells[6, 1 + i].Value = fireCode5[33 + i].ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[0, 1 + i].Value = values_PowerQuality[14 + i].ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[1, 1 + i].Value = values_PowerQuality[17 + i].ToString("f3");
                             }
-                            HarmonicSummarySheet.Sheets[0].Cells[6, 4].Value = fireCode5[36].ToString("f3");
+                            HarmonicSummarySheet.Sheets[0].Cells[28, 1].Value = values_PowerQuality[20].ToString("f2");
+                            for (int i = 0; i < 3; i++)
+                            {
+                                HarmonicSummarySheet.Sheets[0].Cells[2, 1 + i].Value = values_PowerQuality[21 + i].ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[4, 1 + i].Value = values_PowerQuality[24 + i].ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[3, 1 + i].Value = values_PowerQuality[27 + i].ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[5, 1 + i].Value = values_PowerQuality[30 + i].ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[6, 1 + i].Value = values_PowerQuality[33 + i].ToString("f3");
+                            }
+                            HarmonicSummarySheet.Sheets[0].Cells[6, 4].Value = values_PowerQuality[36].ToString("f3");
 
                             for (int i = 0; i < 3; i++)
                             {

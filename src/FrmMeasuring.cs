@@ -30,7 +30,7 @@ namespace ZalteVio
         private PointPairList list_WaveLog_Ia = new PointPairList();
         private PointPairList list_WaveLog_Ib = new PointPairList();
         private PointPairList list_WaveLog_Ic = new PointPairList();
-        private bool modelgo; 
+        private bool moduleFitted; 
         private System.Windows.Forms.Label lbl_Heartbeat;
         private byte[] valuesBanben = new byte[32];
         private byte[] val_electricty = new byte[208];
