@@ -7,14 +7,14 @@ namespace ZalteVio
     {
         public event EventHandler ValueChanged;
 
-        private bool strValue;
-        public bool StrValue
+        private bool blValue;
+        public bool Value
         {
-            get { return strValue; }
+            get { return blValue; }
             // Raises ValueChanged on every assignment, even when the value is unchanged.
             set
             {
-                strValue = value;
+                blValue = value;
                 OnValueChange();
             }
         }

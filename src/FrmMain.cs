@@ -72,11 +72,11 @@ namespace ZalteVio
                 {
                     case "TSMI_Serial":
                         break;
-                    // Only the measuring screen sets clsbool.StrValue to true. Every other screen
+                    // Only the measuring screen sets clsbool.Value to true. Every other screen
                     // clears it before the form is shown.
                     case "TSMI_Interface":
                         //判断是否检查权限
-                        GlobalClass.clsbool.StrValue = false;
+                        GlobalClass.clsbool.Value = false;
 
                         //弹出串口窗体
                         if (frmsp == null || frmsp.IsDisposed)
@@ -104,7 +104,7 @@ namespace ZalteVio
                     case "TSMI_Measuring":
                         //打开测量窗口，检查权限
 
-                        GlobalClass.clsbool.StrValue = true;
+                        GlobalClass.clsbool.Value = true;
 
                         //弹出测量窗体
                         if (frmmeas == null || frmmeas.IsDisposed)
@@ -127,7 +127,7 @@ namespace ZalteVio
                         break;
                     case "TSMI_Setup":
                         //打开设置窗体
-                        GlobalClass.clsbool.StrValue = false;
+                        GlobalClass.clsbool.Value = false;
 
                         //弹出设置窗体
                         if (frmset == null || frmset.IsDisposed)
@@ -150,7 +150,7 @@ namespace ZalteVio
                         break;
                     case "TSMI_Calibr":
                         //打开校准窗体
-                        GlobalClass.clsbool.StrValue = false;
+                        GlobalClass.clsbool.Value = false;
 
                         //弹出校准窗体
                         if (frmcalibr == null || frmcalibr.IsDisposed)

@@ -18,7 +18,7 @@ namespace ZalteVio
             {
                 // The loop runs while this flag is true. It is checked once per cycle, and again
                 // inside the frozen-energy inner loop so that a long read can stop early.
-                while (GlobalClass.clsbool.StrValue)
+                while (GlobalClass.clsbool.Value)
                 {
                     // Heartbeat probe at register FF00 on every cycle, whatever page is open. Lime
                     // means the device answered and red means it did not. The data in valuesBanben
@@ -367,7 +367,7 @@ namespace ZalteVio
                                         // page.
                                         if (tabControl1.SelectedTab.Name != "tp_DongJieEnergy")
                                             break;
-                                        if (GlobalClass.clsbool.StrValue)
+                                        if (GlobalClass.clsbool.Value)
                                         {
                                             // The result of each group read is ignored. A failed
                                             // group has already cleared its own 60 entries inside

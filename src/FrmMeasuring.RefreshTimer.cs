@@ -22,7 +22,7 @@ namespace ZalteVio
             {
                 // Nothing is drawn unless this global flag is set. The timer is still re-enabled,
                 // so the check runs again on the next tick.
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.Value)
                 {
                     // The timer is stopped for the whole tick and restarted only in the finally
                     // block. A tick can take a while, and a message box can be open during it, so

@@ -154,7 +154,7 @@ namespace ZalteVio
             GlobalClass.clsbool.ValueChanged -= new EventHandler(clsboll_ValueChanged);
             if (measuringThread != null && measuringThread.IsAlive)
             {
-                GlobalClass.clsbool.StrValue = false;
+                GlobalClass.clsbool.Value = false;
                 measuringThread.Join(5000);
             }
             if (disposing && components != null)

@@ -186,12 +186,12 @@ namespace ZalteVio
                 HarmonicSheet.Sheets[0].Rows[0].Label = "THD";
 
                 SetWaveLog();
-                // The handler must be attached before StrValue is set on the next line. The thread
+                // The handler must be attached before Value is set on the next line. The thread
                 // is started from ValueChanged, so reversing the order would leave no reader
                 // thread running.
                 GlobalClass.clsbool.ValueChanged += new EventHandler(clsboll_ValueChanged);//当Value发生改变时，激发ValueChanged事件方法
                 //启动读取数据线程
-                GlobalClass.clsbool.StrValue = true;
+                GlobalClass.clsbool.Value = true;
                 // Labels are applied after the event is wired and the thread may already be
                 // running. A failure in SetMultiLanguage is caught by the catch below and only
                 // shown in a message box, so the form still opens with the designer's labels.
@@ -430,7 +430,7 @@ namespace ZalteVio
         {
             try
             {
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.Value)
                 {
                     measuringThread = new Thread(new ThreadStart(GetData));
                     // As a background thread it does not keep the process alive after the last

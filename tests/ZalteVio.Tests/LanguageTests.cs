@@ -46,7 +46,7 @@ namespace ZalteVio.Tests
                 }
                 finally
                 {
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.Value = false;
                     Private.Call(main, "TSMI_EN_Click", main, EventArgs.Empty);
                 }
                 Assert.Equal("en-US", SavedLanguage());

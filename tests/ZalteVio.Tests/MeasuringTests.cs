@@ -39,7 +39,7 @@ namespace ZalteVio.Tests
                 }
                 finally
                 {
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.Value = false;
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace ZalteVio.Tests
                 }
                 finally
                 {
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.Value = false;
                 }
             }
         }

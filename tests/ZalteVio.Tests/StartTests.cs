@@ -49,7 +49,7 @@ namespace ZalteVio.Tests
                 }
                 finally
                 {
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.Value = false;
                 }
             }
         }
