@@ -129,7 +129,7 @@ namespace ZalteVio
                                 {
                                     case 1:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         for (int i = 0; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[0, i].Value = "";
@@ -143,7 +143,7 @@ namespace ZalteVio
                                         break;
                                     case 2:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         // The value is turned into a 16-character binary string,
                                         // so character 15 - i is bit i. For example, 5 gives
                                         // "...0101", which shows bits 0 and 2 as ON. The indexing
@@ -161,9 +161,9 @@ namespace ZalteVio
                                         break;
                                     case 3:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         for (int i = 0; i < 3; i++)
-                                            FunctionSheet.Sheets[0].Cells[0, i].Value = ((float)val_Module1[i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[0, i].Value = (val_Module1[i] * 0.1).ToString("F1");
                                         for (int i = 0; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[2, i].Value = "";
@@ -185,7 +185,7 @@ namespace ZalteVio
                                         break;
                                     case 5:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         string val_USHTTX5 = Convert.ToString(val_Module1[12], 2).PadLeft(16, '0');
                                         for (int i = 0; i < 4; i++)
                                             FunctionSheet.Sheets[0].Cells[3, i].Value = val_USHTTX5[15 - i] == '0' ? "OFF" : "ON";
@@ -198,7 +198,7 @@ namespace ZalteVio
                                         break;
                                     case 7:
                                         for (int i = 0; i < 3; i++)
-                                            FunctionSheet.Sheets[0].Cells[0, i].Value = ((float)val_Module1[i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[0, i].Value = (val_Module1[i] * 0.1).ToString("F1");
                                         for (int i = 0; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[1, i].Value = "";
@@ -209,10 +209,10 @@ namespace ZalteVio
                                         break;
                                     case 9:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         string val_USHTTX34 = Convert.ToString(val_Module1[13], 2).PadLeft(16, '0');
                                         FunctionSheet.Sheets[0].Cells[2, 0].Value = val_USHTTX34[15] == '0' ? "OFF" : "ON";
-                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = ((float)val_Module1[0] * 0.1).ToString("F1");
+                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = (val_Module1[0] * 0.1).ToString("F1");
                                         for (int i = 0; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[3, i].Value = "";
@@ -226,14 +226,14 @@ namespace ZalteVio
                                         break;
                                     case 10:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         string val_USHTTX36 = Convert.ToString(val_Module1[13], 2).PadLeft(16, '0');
                                         FunctionSheet.Sheets[0].Cells[2, 0].Value = val_USHTTX36[15] == '0' ? "OFF" : "ON";
                                         string val_USHTTX37 = Convert.ToString(val_Module1[12], 2).PadLeft(16, '0');
                                         // Character 10 of the 16-character string is bit 5 of
                                         // val_Module1[12].
                                         FunctionSheet.Sheets[0].Cells[3, 0].Value = val_USHTTX37[10] == '0' ? "OFF" : "ON";
-                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = ((float)val_Module1[0] * 0.1).ToString("F1");
+                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = (val_Module1[0] * 0.1).ToString("F1");
                                         for (int i = 1; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[0, i].Value = "";
@@ -244,7 +244,7 @@ namespace ZalteVio
                                         break;
                                     case 11:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         string val_USHTTX38 = Convert.ToString(val_Module1[13], 2).PadLeft(16, '0');
                                         FunctionSheet.Sheets[0].Cells[2, 0].Value = val_USHTTX38[15] == '0' ? "OFF" : "ON";
                                         FunctionSheet.Sheets[0].Cells[2, 1].Value = val_USHTTX38[14] == '0' ? "OFF" : "ON";
@@ -252,7 +252,7 @@ namespace ZalteVio
 
                                         string val_USHTTX39 = Convert.ToString(val_Module1[12], 2).PadLeft(16, '0');
                                         FunctionSheet.Sheets[0].Cells[3, 0].Value = val_USHTTX39[10] == '0' ? "OFF" : "ON";
-                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = ((float)val_Module1[0] * 0.1).ToString("F1");
+                                        FunctionSheet.Sheets[0].Cells[0, 0].Value = (val_Module1[0] * 0.1).ToString("F1");
                                         for (int i = 1; i < 4; i++)
                                         {
                                             FunctionSheet.Sheets[0].Cells[0, i].Value = "";
@@ -263,9 +263,9 @@ namespace ZalteVio
                                         break;
                                     case 12:
                                         for (int i = 0; i < 4; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i].Value = ((float)val_Module1[3 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i].Value = (val_Module1[3 + i] * 0.1).ToString("F1");
                                         for (int i = 0; i < 2; i++)
-                                            FunctionSheet.Sheets[0].Cells[1, i + 4].Value = ((float)val_Module1[22 + i] * 0.1).ToString("F1");
+                                            FunctionSheet.Sheets[0].Cells[1, i + 4].Value = (val_Module1[22 + i] * 0.1).ToString("F1");
 
                                         string val_USHTTX211 = Convert.ToString(val_Module1[13], 2).PadLeft(16, '0');
                                         FunctionSheet.Sheets[0].Cells[2, 0].Value = val_USHTTX211[15] == '0' ? "OFF" : "ON";
@@ -403,19 +403,19 @@ namespace ZalteVio
                                 // Raw values are scaled by the power of ten that matches the
                                 // decimals shown. A raw 2301 becomes "230.1" with 0.1, and "2.301"
                                 // with 0.001.
-                                HarmonicSummarySheet.Sheets[0].Cells[7, 1 + i].Value = ((float)val_PowerQualityTH[i] * 0.1).ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[8, 1 + i].Value = ((float)val_PowerQualityTH[3 + i] * 0.1).ToString("f1");
-                                HarmonicSummarySheet.Sheets[0].Cells[9, 1 + i].Value = ((float)val_PowerQualityTH[6 + i] * 0.001).ToString("f3");
-                                HarmonicSummarySheet.Sheets[0].Cells[10, 1 + i].Value = ((float)val_PowerQualityTH[9 + i] * 0.001).ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[7, 1 + i].Value = (val_PowerQualityTH[i] * 0.1).ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[8, 1 + i].Value = (val_PowerQualityTH[3 + i] * 0.1).ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[9, 1 + i].Value = (val_PowerQualityTH[6 + i] * 0.001).ToString("f3");
+                                HarmonicSummarySheet.Sheets[0].Cells[10, 1 + i].Value = (val_PowerQualityTH[9 + i] * 0.001).ToString("f3");
                             }
-                            HarmonicSummarySheet.Sheets[0].Cells[24, 1].Value = ((float)val_PowerQualityTH[15] * 0.1).ToString("f1");
+                            HarmonicSummarySheet.Sheets[0].Cells[24, 1].Value = (val_PowerQualityTH[15] * 0.1).ToString("f1");
                             for (int i = 0; i < 3; i++)
                             {
-                                HarmonicSummarySheet.Sheets[0].Cells[11, 1 + i].Value = ((float)val_PowerQualityTH[16 + i] * 0.1).ToString("f1");
+                                HarmonicSummarySheet.Sheets[0].Cells[11, 1 + i].Value = (val_PowerQualityTH[16 + i] * 0.1).ToString("f1");
                             }
-                            HarmonicSummarySheet.Sheets[0].Cells[25, 1].Value = ((float)val_PowerQualityTH[19] * 0.1).ToString("f1");
-                            HarmonicSummarySheet.Sheets[0].Cells[26, 1].Value = ((float)val_PowerQualityTH[20] * 0.1).ToString("f1");
-                            HarmonicSummarySheet.Sheets[0].Cells[27, 1].Value = ((float)val_PowerQualityTH[21] * 0.1).ToString("f1");
+                            HarmonicSummarySheet.Sheets[0].Cells[25, 1].Value = (val_PowerQualityTH[19] * 0.1).ToString("f1");
+                            HarmonicSummarySheet.Sheets[0].Cells[26, 1].Value = (val_PowerQualityTH[20] * 0.1).ToString("f1");
+                            HarmonicSummarySheet.Sheets[0].Cells[27, 1].Value = (val_PowerQualityTH[21] * 0.1).ToString("f1");
 
 
                             // All three loops use the same index, 22 + row * 6 + column, and run
@@ -425,17 +425,17 @@ namespace ZalteVio
                             for (int i = 0; i < 21; i++)
                             {
                                 for (int j = 0; j < 6; j++)
-                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = ((float)val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
+                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = (val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
                             }
                             for (int i = 21; i < 42; i++)
                             {
                                 for (int j = 0; j < 6; j++)
-                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = ((float)val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
+                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = (val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
                             }
                             for (int i = 42; i < 63; i++)
                             {
                                 for (int j = 0; j < 6; j++)
-                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = ((float)val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
+                                    HarmonicSheet.Sheets[0].Cells[i, j].Value = (val_PowerQualityTH[22 + i * 6 + j] * 0.01).ToString("f2");
                             }
                             break;
 

@@ -418,11 +418,10 @@ namespace ZalteVio
                         fp_Time_Sheet1.Cells[0, 0].Value = DateTime.Now;
                     DateTime dt = DateTime.Parse(fp_Time_Sheet1.Cells[0, 0].Value.ToString());
                     byte[] bytDate = new byte[14];
-                    string strHEX = "";
                     bytDate[0] = Convert.ToByte(GlobalClass.strAddress);
-                    strHEX = "0E";bytDate[1] = (byte)Convert.ToInt16(strHEX, 16);
-                    strHEX = "A3";bytDate[2] = (byte)Convert.ToInt16(strHEX, 16);
-                    strHEX = "00"; bytDate[3] = (byte)Convert.ToInt16(strHEX, 16);
+                    bytDate[1] = 0x0E;
+                    bytDate[2] = 0xA3;
+                    bytDate[3] = 0x00;
                     bytDate[4] = (byte)ushort.Parse(dt.Year.ToString().Substring(2));
                     bytDate[5] = (byte)dt.Month;
                     bytDate[6] = (byte)dt.Day;
