@@ -55,8 +55,8 @@ namespace ZalteVio
         private System.ComponentModel.IContainer components = null;
 
       /// <summary>
-      /// Opened once when the form is built. button2_Click saves the address through this instance,
-      /// while btn_Accept_Click opens its own.
+      /// button2_Click saves the address through this instance and opens it again first, so a file
+      /// saved since (btn_Accept_Click opens its own) is not written over with old values.
       /// </summary>
       Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
         public FrmSerial()
@@ -175,6 +175,7 @@ namespace ZalteVio
         private void button2_Click(object sender, EventArgs e)
         {
             GlobalClass.strAddress = num_Address.Value.ToString();
+            config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             // The "strAddress" key must already exist in appSettings.
             config.AppSettings.Settings["strAddress"].Value = GlobalClass.strAddress;
             config.Save(ConfigurationSaveMode.Modified);

@@ -40,6 +40,7 @@ namespace ZalteVio.Tests
                     Private.Get<NumericUpDown>(serial, "num_Address").Value = 7;
                     Private.Call(serial, "button2_Click", serial, EventArgs.Empty);
                     Assert.Equal("7", Saved("strAddress"));
+                    Assert.Equal("19200", Saved("BaudRate"));
                     Assert.Equal("7", GlobalClass.strAddress);
                     Assert.True(boxes.WaitFor(2, 5000));
                     Assert.Equal(new[] { "Serial port set up successfully", "Address set successfully" }, boxes.Texts);
