@@ -59,6 +59,10 @@ namespace ZalteVio
       /// saved since (btn_Accept_Click opens its own) is not written over with old values.
       /// </summary>
       Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+      /// <summary>
+      /// Whether an AutoAddress thread still runs. Set and cleared on the UI thread only.
+      /// </summary>
+      bool blScanning;
         public FrmSerial()
         {
           InitializeComponent();
@@ -206,6 +210,10 @@ namespace ZalteVio
             if (btn_Auto.Text == GlobalClass.ini.ReadValue("Serial", "AutomaticScanning"))
             {
                 btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "Cease");
+                // A scan stopped while its probe is still out sees "Cease" again and goes on, so no
+                // second scan is started beside it.
+                if (blScanning) return;
+                blScanning = true;
                 Thread th = new Thread(new ThreadStart(AutoAddress));
                 // Marked as background so an unfinished scan does not keep the process alive after
                 // the forms close.
@@ -301,11 +309,19 @@ namespace ZalteVio
             finally
             {
                 // A scan that ends while the caption still reads "Cease", whether found, exhausted
-                // or failed, gets its start caption back.
-                if (btn_Auto.Text == GlobalClass.ini.ReadValue("Serial", "AutomaticScanning"))
-                    btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
-                else
-                    btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
+                // or failed, gets its start caption back. The flag and the caption change on the UI
+                // thread, so that no click falls between them.
+                if (!this.IsDisposed && this.IsHandleCreated)
+                {
+                    this.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        blScanning = false;
+                        if (btn_Auto.Text == GlobalClass.ini.ReadValue("Serial", "AutomaticScanning"))
+                            btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
+                        else
+                            btn_Auto.Text = GlobalClass.ini.ReadValue("Serial", "AutomaticScanning");
+                    }));
+                }
             }
         }
 

@@ -119,6 +119,18 @@ namespace ZalteVio.Tests
                 Assert.Equal(stoppedAt, now.Text);
                 Assert.Equal("Automatic scan", button.Text);
                 Assert.Empty(boxes.Texts);
+
+                // Stop and start again while a probe is out: the stopped scan goes on and no
+                // second scan runs beside it from the first address.
+                Scan(serial, 50, 100);
+                Assert.True(Meter.Wait(() => now.Text.EndsWith(":51"), 10000), now.Text);
+                Private.Call(serial, "btn_Auto_Click", serial, EventArgs.Empty);
+                Private.Call(serial, "btn_Auto_Click", serial, EventArgs.Empty);
+                Assert.True(Meter.Wait(() => now.Text.EndsWith(":54"), 10000), now.Text);
+                Private.Call(serial, "btn_Auto_Click", serial, EventArgs.Empty);
+                Assert.True(Meter.Wait(() => button.Text == "Automatic scan", 5000), button.Text);
+                Assert.Equal(1, meter.Lines.Count(l => l.Contains("slave 50:")));
+                Meter.Wait(() => false, 1500);
                 Meter.ResetProgram();
             }
         }
