@@ -128,9 +128,10 @@ namespace ZalteVio.Tests
                 Private.Call(serial, "btn_Auto_Click", serial, EventArgs.Empty);
                 Assert.True(Meter.Wait(() => now.Text.EndsWith(":54"), 10000), now.Text);
                 Private.Call(serial, "btn_Auto_Click", serial, EventArgs.Empty);
-                Assert.True(Meter.Wait(() => button.Text == "Automatic scan", 5000), button.Text);
                 Assert.Equal(1, meter.Lines.Count(l => l.Contains("slave 50:")));
+                // The stopped scan's last probe ends before the line closes.
                 Meter.Wait(() => false, 1500);
+                Assert.Equal("Automatic scan", button.Text);
                 Meter.ResetProgram();
             }
         }
